@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GasStationDog : MonoBehaviour
+{
+    void Start()
+    {
+        
+    }
+}
