@@ -6,7 +6,7 @@ public enum MouseCursorState { Hide, SystemCursor, GameCursor }
 /// </summary>
 public enum NavMeshLayer {Default = 1, NotWalkable = 2, Jump = 4, Conditional = 8}
 public enum MarquezFarmSignalState { Barn, Tune, Cave }
-public enum ElkhornMineCullMode { Show, Hide }
+public enum ElkhornMineCullMode { Show, Hide, INVISIBLE = Hide }
 public enum MarquezFarmHouseActionMode { Enter, Exit }
 public enum ElkhornMineGhostType { Default, Observer, Walker }
 public enum ModalPlacement { Above, Below, Left, Right }

@@ -305,7 +305,7 @@ public class DialogManager : MonoBehaviour {
 	}
 	
 	// Public enter point
-	public static void LoadAndStartConversation (TextAsset conversationXmlFile, Vector3 focalPoint, int dialogLineCount) {
+	public static void LoadAndStartConversation (TextAsset conversationXmlFile, Vector3 focalPoint, int dialogLineCount = 0) {
 		instance.LoadConversation(conversationXmlFile);
 		instance.StartConversation(focalPoint, dialogLineCount);
 	}

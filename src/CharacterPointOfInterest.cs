@@ -1,0 +1,37 @@
+using UnityEngine;
+
+/// <summary>
+/// What the character is looking at. While poi is set the character turns about its vertical axis
+/// to face it; a manual point is faced even while walking, any other only while standing still.
+/// </summary>
+public class CharacterPointOfInterest : MonoBehaviour {
+	public Transform poi;
+	
+	/// <summary>
+	/// Set while a script, such as CharacterManager.LookAt, chooses the point.
+	/// </summary>
+	public bool manual;
+	
+	private float turnSpeed = 5f;
+	private NavMeshAgent agent;
+	
+	public void Awake () {
+		agent = GetComponent<NavMeshAgent>();
+	}
+	
+	public void LateUpdate () {
+		if (poi == null) {
+			return;
+		}
+		bool walking = agent != null && agent.enabled && agent.velocity.magnitude > 0.01f;
+		if (walking && !manual) {
+			return;
+		}
+		Vector3 direction = poi.position - transform.position;
+		direction.y = 0f;
+		if (direction.magnitude < 0.001f) {
+			return;
+		}
+		transform.rotation = Quaternion.Slerp(transform.rotation, Quaternion.LookRotation(direction), Mathf.Clamp01(turnSpeed * Time.deltaTime));
+	}
+}
