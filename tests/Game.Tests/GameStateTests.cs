@@ -1,0 +1,101 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests {
+	/// <summary>A world whose documents folder (HOME) and Resources folder are a temporary one holding a variables file.</summary>
+	public abstract class GameStateTest : EngineTest, IDisposable {
+		protected readonly string temp = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+		private readonly string home = Environment.GetEnvironmentVariable("HOME"), resources = EngineHost.ResourcesPath;
+
+		protected GameStateTest() {
+			// MyDocuments is HOME/Documents on Linux, and "" (the current folder) when that is missing.
+			Directory.CreateDirectory(Path.Combine(temp, "Documents"));
+			File.WriteAllText(Path.Combine(temp, "variables.xml"), "<variables><act name=\"one\">"
+				+ "<variable name=\"x\" default=\"3\"/><variable name=\"door\" default=\"open\"/>"
+				+ "<variable name=\"flag\" default=\"true\"/><variable name=\"off\" default=\"false\"/>"
+				+ "</act><act name=\"two\"><variable name=\"y\" default=\"7\"/></act></variables>");
+			Environment.SetEnvironmentVariable("HOME", temp);
+			EngineHost.ResourcesPath = temp;
+		}
+
+		/// <summary>A GameStateManager as a scene holds it: the variables file set before Awake.</summary>
+		protected static GameStateManager State() {
+			GameStateManager state = null;
+			EngineHost.BuildScene(() => {
+				state = new GameObject("GameStateManager").AddComponent<GameStateManager>();
+				state.gameVariablesXmlFile = (TextAsset)Resources.Load("variables");
+			});
+			return state;
+		}
+
+		public new void Dispose() {
+			base.Dispose();
+			Environment.SetEnvironmentVariable("HOME", home);
+			EngineHost.ResourcesPath = resources;
+			Directory.Delete(temp, true);
+		}
+	}
+
+	public class GameStateTests : GameStateTest {
+		[Theory]
+		[InlineData("door=open", true)]
+		[InlineData("door=shut", false)]
+		[InlineData("nosuch=nosuch", true)]
+		[InlineData("x>2", true)]
+		[InlineData("x>3", false)]
+		[InlineData("4>x", true)]
+		[InlineData("x<4", true)]
+		[InlineData("two:y<7", false)]
+		[InlineData("flag", true)]
+		[InlineData("off", false)]
+		[InlineData("!off", true)]
+		[InlineData("!flag", false)]
+		[InlineData("off|flag", true)]
+		[InlineData("off|", false)]
+		[InlineData("flag+x>2", true)]
+		[InlineData("flag+off", false)]
+		[InlineData("", false)]
+		public void ConditionForms(string condition, bool expected) {
+			Assert.Equal(expected, State().CheckCondition(condition));
+		}
+
+		[Theory]
+		[InlineData("flag|off+flag", "mix")]
+		[InlineData("nosuch", "No such game variable 'one:nosuch'")]
+		[InlineData("!nosuch", "No such")]
+		[InlineData("nosuch>1", "No such")]
+		public void BadConditionsThrow(string condition, string message) {
+			GameStateManager state = State();
+			Assert.Contains(message, Assert.Throws<Exception>(() => state.CheckCondition(condition)).Message);
+		}
+
+		[Fact]
+		public void SetGameVarAppliesDeltasToKnownNamesOnly() {
+			GameStateManager state = State();
+			Assert.Equal("5", state.SetGameVar("x", "+2").ToString());
+			Assert.Equal("4", state.SetGameVar("one:x", "-1").ToString());
+			Assert.Throws<Exception>(() => state.SetGameVar("nosuch", "1"));
+		}
+
+		[Fact]
+		public void SaveIsReadBackByTheNextScene() {
+			EngineHost.SceneBuilder = level => State();
+			GameStateManager state = State();
+			string path = GlobalPersistentState.Get().saveGame.saveFilePath;
+			Assert.StartsWith(Path.Combine(temp, "Documents"), path);
+			Assert.True(File.Exists(path));
+			state.SetGameVar("door", "shut");
+			state.SetGameVar("two:y", "+1");
+			state.Save();
+
+			Application.LoadLevel("Next");
+			EngineHost.Step(1f / 60f);
+			Assert.NotSame(state, GameStateManager.main);
+			Assert.Equal("shut", GameStateManager.main.GetGameVar("door").ToString());
+			Assert.Equal("8", GameStateManager.main.GetGameVar("two:y").ToString());
+			Assert.Equal("3", GameStateManager.main.GetGameVar("x").ToString());
+		}
+	}
+}
