@@ -116,6 +116,7 @@ namespace UnityEngine {
 				}
 			}
 			Send("LateUpdate");
+			GL.batches.Clear();
 			foreach (Camera cam in Camera.Enabled()) {
 				SendTo(cam.gameObject, "OnPreRender");
 				SendTo(cam.gameObject, "OnPostRender");
@@ -177,6 +178,11 @@ namespace UnityEngine {
 			}
 			lines.AddRange(GUI.drawn);
 			return lines;
+		}
+
+		/// <summary>The vertices of each GL Begin/End batch drawn in the last frame's rendering callbacks, in world space.</summary>
+		public static List<Vector3[]> DrawnLineBatches() {
+			return GL.batches.Select(b => b.vertices.ToArray()).ToList();
 		}
 
 		// ----- the engine's own bookkeeping -----

@@ -157,13 +157,6 @@ namespace UnityEngine {
 		private static Batch open;
 		private static Color currentColor = new Color(1f, 1f, 1f, 1f);
 
-		/// <summary>The vertices recorded since the last call, for the host and tests.</summary>
-		internal static List<Batch> TakeBatches() {
-			List<Batch> taken = new List<Batch>(batches);
-			batches.Clear();
-			return taken;
-		}
-
 		public static void Begin(int mode) {
 			open = new Batch { mode = mode };
 		}
