@@ -37,7 +37,7 @@ namespace Player {
 				BuildTitle();
 			} else {
 				BuildGameScene();
-				Console.WriteLine("[player] The level " + name + "'s own content is not part of this project: the scene holds the managers every game scene has, and an empty Conway.");
+				Console.WriteLine("[player] The level " + name + "'s own content is not part of this project: the scene holds the managers every game scene has, an empty Conway, and a stand-in that ends the level's intro.");
 			}
 			ApplyFieldSettings();
 		}
@@ -73,6 +73,8 @@ namespace Player {
 			GameObject dialog = new GameObject("DialogManager");
 			dialog.AddComponent<DialogManager>();
 			dialog.AddComponent<DialogUI>();
+			// Made last, so that its Start comes after the managers' Starts register their listeners.
+			new GameObject("Level").AddComponent<LevelStandIn>();
 		}
 
 		/// <summary>The camera and the managers that the opening scene and every game scene share.</summary>
@@ -96,6 +98,8 @@ namespace Player {
 		private static void MainCamera() {
 			GameObject camera = new GameObject("Main Camera");
 			camera.tag = "MainCamera";
+			// Back from the origin, where Conway stands, so that he is in view.
+			camera.transform.position = new Vector3(0f, 1f, -10f);
 			camera.AddComponent<UnityEngine.Camera>();
 			camera.AddComponent<AudioListener>();
 			camera.AddComponent<CameraFader>().blackTexture = Texture("Black");

@@ -1,10 +1,12 @@
-// Engine stand-in: named animation states whose time advances while they play; no pose is computed.
+// Engine stand-in: named animation states whose time advances while they play, layers kept in
+// step by SyncLayer at the weighted mean of their speeds; no pose is computed.
 using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Animation : Behaviour, IEnumerable, IEngineTick {
 		internal readonly List<AnimationState> states = new List<AnimationState>();
+		internal readonly List<int> syncedLayers = new List<int>();
 
 		public bool playAutomatically { get; set; } = true;
 
@@ -28,7 +30,7 @@ namespace UnityEngine {
 			return states.Count > 0 && Play(states[0].name);
 		}
 
-		/// <summary>Plays the state from where it is, at full weight, stopping the others in its layer.</summary>
+		/// <summary>Plays the state from where it is, at full weight, stopping (and rewinding) the others in its layer.</summary>
 		public bool Play(string animation) {
 			AnimationState state = this[animation];
 			if (state == null) {
@@ -37,6 +39,7 @@ namespace UnityEngine {
 			foreach (AnimationState s in states) {
 				if (s != state && s.layer == state.layer) {
 					s.enabled = false;
+					s.time = 0f;
 				}
 			}
 			state.enabled = true;
@@ -60,8 +63,11 @@ namespace UnityEngine {
 		public void Sample() {
 		}
 
-		/// <summary>Keeps the states of a layer at one normalized time.</summary>
+		/// <summary>From now on the enabled states of the layer share one normalized time, advancing at the weighted mean of their normalized speeds.</summary>
 		public void SyncLayer(int layer) {
+			if (!syncedLayers.Contains(layer)) {
+				syncedLayers.Add(layer);
+			}
 			AnimationState lead = states.Find(s => s.layer == layer && s.enabled);
 			if (lead != null) {
 				foreach (AnimationState s in states) {
@@ -72,17 +78,51 @@ namespace UnityEngine {
 			}
 		}
 
+		/// <summary>The normalized speed of a synced layer: its enabled states' normalized speeds weighted by their weights.</summary>
+		private float LayerSpeed(int layer) {
+			float sum = 0f, weights = 0f, first = 0f;
+			bool any = false;
+			foreach (AnimationState s in states) {
+				if (s.enabled && s.layer == layer) {
+					if (!any) {
+						first = s.normalizedSpeed;
+						any = true;
+					}
+					sum += s.weight * s.normalizedSpeed;
+					weights += s.weight;
+				}
+			}
+			return weights > 0f ? sum / weights : first;
+		}
+
 		void IEngineTick.EngineUpdate(float deltaTime) {
 			if (!enabled) {
 				return;
+			}
+			// A synced layer moves as one: its first enabled state leads and the others take its
+			// normalized time.
+			Dictionary<int, float> layerTimes = new Dictionary<int, float>();
+			foreach (int layer in syncedLayers) {
+				AnimationState lead = states.Find(s => s.enabled && s.layer == layer);
+				if (lead != null) {
+					layerTimes[layer] = lead.normalizedTime + LayerSpeed(layer) * deltaTime;
+				}
 			}
 			foreach (AnimationState s in states) {
 				if (!s.enabled) {
 					continue;
 				}
-				s.time += deltaTime * s.speed;
-				if (s.wrapMode != WrapMode.Loop && s.length > 0f && s.time >= s.length && s.speed > 0f) {
-					s.time = s.length;
+				float before = s.time;
+				if (layerTimes.TryGetValue(s.layer, out float normalized)) {
+					s.normalizedTime = normalized;
+				} else {
+					s.time += deltaTime * s.speed;
+				}
+				// A clip that does not loop stops at its end (or its start, played backwards) and
+				// is rewound.
+				bool ended = s.time > before && s.time >= s.length || s.time < before && s.time <= 0f;
+				if (s.wrapMode != WrapMode.Loop && s.length > 0f && ended) {
+					s.time = 0f;
 					s.enabled = false;
 				}
 			}

@@ -5,9 +5,19 @@ using System;
 namespace UnityEngine {
 	public class AudioSource : Behaviour, IEngineTick {
 		private bool playing, paused;
+		private AudioClip sourceClip;
 		internal float playTime;
 
-		public AudioClip clip { get; set; }
+		/// <summary>Giving the source another clip stops it.</summary>
+		public AudioClip clip {
+			get { return sourceClip; }
+			set {
+				if (value != sourceClip) {
+					Stop();
+				}
+				sourceClip = value;
+			}
+		}
 
 		public bool loop { get; set; }
 
@@ -19,7 +29,12 @@ namespace UnityEngine {
 			get { return playing && !paused; }
 		}
 
+		/// <summary>Plays the clip from its start; a paused source resumes where it was paused.</summary>
 		public void Play() {
+			if (paused && clip != null) {
+				paused = false;
+				return;
+			}
 			playing = clip != null;
 			paused = false;
 			playTime = 0f;

@@ -122,7 +122,13 @@ namespace UnityEngine {
 				SendTo(cam.gameObject, "OnPostRender");
 			}
 			GUI.BeginFrame();
-			Send("OnGUI");
+			foreach (MonoBehaviour mb in behaviours.ToArray()) {
+				if (mb.IsLive && started.Contains(mb)) {
+					// Each script's OnGUI starts from untinted, as the engine begins each one's GUI afresh.
+					GUI.BeginScript();
+					Call(mb, "OnGUI");
+				}
+			}
 			GUI.EndFrame();
 			EndFrame();
 			Input.EndFrame();

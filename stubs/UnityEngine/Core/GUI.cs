@@ -32,6 +32,11 @@ namespace UnityEngine {
 			GUILayout.Reset();
 		}
 
+		internal static void BeginScript() {
+			color = new Color(1f, 1f, 1f, 1f);
+			GUILayout.Reset();
+		}
+
 		internal static void EndFrame() {
 			drawn.Clear();
 			drawn.AddRange(drawing);

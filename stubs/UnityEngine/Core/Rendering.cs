@@ -193,8 +193,9 @@ namespace UnityEngine {
 			current = Matrix4x4.identity;
 		}
 
+		/// <summary>Sets the model matrix (the engine's GL.MultMatrix replaces it rather than multiplying).</summary>
 		public static void MultMatrix(Matrix4x4 m) {
-			current = current * m;
+			current = m;
 		}
 
 		public static void PushMatrix() {

@@ -98,9 +98,9 @@ namespace UnityEngine {
 
 		internal static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s) {
 			q = Quaternion.Normalize(q);
-			float xx = q.x * q.x, yy = q.y * q.y, zz = q.z * q.z;
-			float xy = q.x * q.y, xz = q.x * q.z, yz = q.y * q.z;
-			float wx = q.w * q.x, wy = q.w * q.y, wz = q.w * q.z;
+			float xx = (float)(q.x * q.x), yy = (float)(q.y * q.y), zz = (float)(q.z * q.z);
+			float xy = (float)(q.x * q.y), xz = (float)(q.x * q.z), yz = (float)(q.y * q.z);
+			float wx = (float)(q.w * q.x), wy = (float)(q.w * q.y), wz = (float)(q.w * q.z);
 			Matrix4x4 m = new Matrix4x4();
 			m.m00 = (1f - 2f * (yy + zz)) * s.x;
 			m.m10 = 2f * (xy + wz) * s.x;

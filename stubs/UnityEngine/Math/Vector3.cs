@@ -76,13 +76,11 @@ namespace UnityEngine {
 			return (a - b).sqrMagnitude < 1e-10f;
 		}
 
+		// In float, as the engine does: nearly parallel directions give exactly 0, which scripts
+		// test with Mathf.Approximately(angle, 0).
 		public static float Angle(Vector3 from, Vector3 to) {
-			double d = Math.Sqrt((double)from.sqrMagnitude * to.sqrMagnitude);
-			if (d < 1e-15) return 0f;
-			double c = Dot(from, to) / d;
-			if (c > 1.0) c = 1.0;
-			if (c < -1.0) c = -1.0;
-			return (float)(Math.Acos(c) * (180.0 / Math.PI));
+			float c = Mathf.Clamp(Dot(from.normalized, to.normalized), -1f, 1f);
+			return (float)Math.Acos(c) * 57.29578f;
 		}
 
 		public static float Distance(Vector3 a, Vector3 b) {
