@@ -57,7 +57,7 @@ public class Cursor : MonoBehaviour {
     }
 
     public void LateUpdate () {
-        // Both pixel sizes are ints, so this is integer division: 1920 by 1080 gives 1, not 1.78.
+        // The pixel sizes are floats, so 1920 by 1080 gives 1.78 and the cursor moves alike on both axes.
         var screenAspect = Camera.main.pixelWidth / Camera.main.pixelHeight;
 
         // Compute new screen position

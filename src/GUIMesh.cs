@@ -24,7 +24,7 @@ public class GUIMesh : Primitive
       int[] indices = mesh.triangles;
       Color[] colors = mesh.colors;
       Vector3[] vertices = mesh.vertices;
-      // Pixel sizes are integers here, so this is integer division: 1920x1080 gives 1, not 1.78.
+      // The pixel sizes are floats: 1920x1080 gives 1.78.
       float aspectRatio = Camera.main.pixelWidth / Camera.main.pixelHeight;
       Vector3 originalPosition = transform.position;
       Vector3 pos = originalPosition;

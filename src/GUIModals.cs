@@ -59,8 +59,7 @@ public class ActionModal : Modal
 			Vector3 iconScale;
 			Vector3 screenPosition;
 
-			// Both operands are pixel sizes that may be ints, so integer division can give zero;
-			// the results here rest on that value.
+			// Height over width, in floats: 1080/1920 gives 0.5625.
 			float aspect = (Camera.main.pixelHeight / Camera.main.pixelWidth);
 
 			screenPosition = Camera.main.WorldToViewportPoint(transform.position);

@@ -72,8 +72,7 @@ public class GUITrigger : MonoBehaviour
 
       if( correctAspectRatio )
       {
-        // Integer pixel sizes make this a whole-number ratio; 1080/1920 gives 0, which collapses
-        // the width.
+        // Height over width, in floats: 1080/1920 gives 0.5625, which narrows the box to match.
         xOffset = Camera.main.pixelHeight / Camera.main.pixelWidth;
         ext = new Vector2( extents.x * xOffset, extents.y );
       }

@@ -71,8 +71,9 @@ namespace Game.Tests {
 			for (int i = 0; i < 4; i++) {
 				float[] cursor = RectOf("texture", "Cursor");
 				float dx = option[0] + 40f - cursor[0], dy = option[1] + option[3] - 4f - (Screen.height - cursor[1]);
-				// The mouse axis moves the cursor 0.1 * sensitivity of the screen's width a pixel.
-				EngineHost.MoveMouse(dx / Screen.width / (0.1f * GameSettings.main.cursorSensitivity), dy / Screen.height / (0.1f * GameSettings.main.cursorSensitivity));
+				// A pixel of mouse moves the cursor 0.1 * sensitivity of the view across, and times the aspect up.
+				float step = 0.1f * GameSettings.main.cursorSensitivity;
+				EngineHost.MoveMouse(dx / Screen.width / step, dy / Screen.height / step / ((float)Screen.width / Screen.height));
 				EngineHost.Step(1f / 60f);
 				EngineHost.Step(1f / 60f);
 			}

@@ -70,11 +70,12 @@ namespace UnityEngine {
 
 		public CameraClearFlags clearFlags { get; set; }
 
-		public int pixelWidth {
+		/// <summary>Floats, as the engine of this era gives them.</summary>
+		public float pixelWidth {
 			get { return Screen.width; }
 		}
 
-		public int pixelHeight {
+		public float pixelHeight {
 			get { return Screen.height; }
 		}
 
@@ -109,7 +110,7 @@ namespace UnityEngine {
 		}
 
 		private float Aspect() {
-			return pixelHeight == 0 ? 1f : (float)pixelWidth / pixelHeight;
+			return pixelHeight == 0f ? 1f : pixelWidth / pixelHeight;
 		}
 
 		/// <summary>x and y from 0 to 1 across the view, z the distance in front of the camera.</summary>
