@@ -1,6 +1,7 @@
 // Engine stand-in: Resources.Load reads the project's Resources/ folder. A .xml or .txt file is a
 // TextAsset; a .prefab file is a GameObject template (see Prefab.cs); a sound or image file,
-// blank placeholders included, is an AudioClip or Texture2D of that name. A missing name gives null.
+// blank placeholders included, is an AudioClip or Texture2D of that name, and a .mesh placeholder
+// an empty Mesh. A missing name gives null.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -65,6 +66,9 @@ namespace UnityEngine {
 				case ".ttf":
 				case ".otf":
 					asset = new Font();
+					break;
+				case ".mesh":
+					asset = new Mesh();
 					break;
 				default:
 					return null;
