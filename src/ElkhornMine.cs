@@ -212,7 +212,7 @@ public class ElkhornMine : MonoBehaviour
 		{
 			shannon.MoveTo(shannonExplorePosition, delegate
 			{
-				SceneChangeManager.main.TravelToScene("ElkhornMineRemains", false);
+				SceneChangeManager.main.TravelToScene("ElkhornMineRemains", false, false);
 			});
 		});
 	}

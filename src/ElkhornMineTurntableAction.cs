@@ -27,6 +27,7 @@ public class ElkhornMineTurntableAction : DialogAction {
   }
 
   public override void OnActionEnd () {
+    base.OnActionEnd();
     driver.lookDirectionBias = 0f;
   }
 }

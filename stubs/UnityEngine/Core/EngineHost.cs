@@ -302,14 +302,18 @@ namespace UnityEngine {
 			}
 		}
 
+		/// <summary>Every script of the objects hears OnDisable, then OnDestroy, while their components are all still there; then they go.</summary>
 		private static void DestroyNow(Object obj) {
 			if (obj.destroyed) {
 				return;
 			}
 			if (obj is GameObject go) {
-				foreach (Transform t in go.transform.SelfAndDescendants().Reverse().ToArray()) {
-					foreach (Component c in t.gameObject.components.ToArray()) {
-						DestroyComponent(c);
+				Transform[] tree = go.transform.SelfAndDescendants().Reverse().ToArray();
+				Component[] all = tree.SelectMany(t => t.gameObject.components).ToArray();
+				Farewell(all.OfType<MonoBehaviour>().ToArray());
+				foreach (Transform t in tree) {
+					foreach (Component c in t.gameObject.components) {
+						c.destroyed = true;
 					}
 					t.gameObject.destroyed = true;
 					objects.Remove(t.gameObject);
@@ -320,21 +324,21 @@ namespace UnityEngine {
 			} else if (obj is Transform tr) {
 				DestroyNow(tr.gameObject);
 			} else if (obj is Component comp) {
-				DestroyComponent(comp);
+				Farewell(comp is MonoBehaviour mb ? new[] { mb } : new MonoBehaviour[0]);
+				comp.destroyed = true;
 				comp.gameObject.components.Remove(comp);
 			} else {
 				obj.destroyed = true;
 			}
 		}
 
-		private static void DestroyComponent(Component c) {
-			if (c.destroyed) {
-				return;
-			}
-			if (c is MonoBehaviour mb) {
+		private static void Farewell(MonoBehaviour[] scripts) {
+			foreach (MonoBehaviour mb in scripts) {
 				if (mb.IsLive) {
 					Call(mb, "OnDisable");
 				}
+			}
+			foreach (MonoBehaviour mb in scripts) {
 				if (awoken.Contains(mb)) {
 					Call(mb, "OnDestroy");
 				}
@@ -344,7 +348,6 @@ namespace UnityEngine {
 				started.Remove(mb);
 				bound.Remove(mb);
 			}
-			c.destroyed = true;
 		}
 
 		private static void RunStarts() {

@@ -42,14 +42,17 @@ namespace UnityEngine {
 			if (e.HasAttribute("position")) go.transform.localPos = (Vector3)Parse(e.GetAttribute("position"), typeof(Vector3));
 			if (e.HasAttribute("rotation")) go.transform.localRot = Quaternion.Euler((Vector3)Parse(e.GetAttribute("rotation"), typeof(Vector3)));
 			if (e.HasAttribute("scale")) go.transform.localScl = (Vector3)Parse(e.GetAttribute("scale"), typeof(Vector3));
+			// A component that another one's RequireComponent already added is the one the file names.
+			HashSet<Component> named = new HashSet<Component> { go.transform };
 			foreach (XmlElement child in e.ChildNodes.OfType<XmlElement>()) {
 				if (child.Name == "Component") {
 					Type type = FindType(child.GetAttribute("type"));
-					Component c = go.GetComponentOfType(type);
-					if (c == null || c is MonoBehaviour) {
+					Component c = go.components.FirstOrDefault(k => k.GetType() == type && !named.Contains(k));
+					if (c == null) {
 						c = (Component)Activator.CreateInstance(type, true);
 						go.AttachComponent(c);
 					}
+					named.Add(c);
 					Fill(c, child, root, links);
 				} else if (child.Name == "GameObject") {
 					Build(child, go.transform, root, links);
