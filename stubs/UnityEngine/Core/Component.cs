@@ -86,6 +86,9 @@ namespace UnityEngine {
 				}
 				bool wasLive = IsLive;
 				enabledFlag = value;
+				if (!value && this is NavMeshAgent agent) {
+					agent.Disabled();
+				}
 				EngineHost.EnabledChanged(this, wasLive);
 			}
 		}

@@ -57,6 +57,12 @@ namespace UnityEngine {
 			velocity = Vector3.zero;
 		}
 
+		/// <summary>A disabled agent leaves the mesh and forgets its path, so enabling it again leaves it standing where its transform is.</summary>
+		internal void Disabled() {
+			hasPath = false;
+			velocity = Vector3.zero;
+		}
+
 		public void CompleteOffMeshLink() {
 		}
 

@@ -1,0 +1,76 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests {
+	/// <summary>A character as the scenes hold one (agent, gait animations, platform movement, point of interest, manager) under a main camera.</summary>
+	public class CharacterTests : GameStateTest {
+		private readonly CharacterManager walker;
+
+		public CharacterTests() {
+			File.WriteAllText(Path.Combine(temp, "Walker.prefab"), "<GameObject name=\"Walker\"><Component type=\"Animation\">"
+				+ "<clip name=\"WalkerIdle\" length=\"2\" wrapMode=\"Loop\"/><clip name=\"WalkerWalk\" length=\"1\" wrapMode=\"Loop\"/>"
+				+ "<clip name=\"WalkerRun\" length=\"0.6\" wrapMode=\"Loop\"/></Component><Component type=\"NavMeshAgent\"/>"
+				+ "<Component type=\"CharacterPlatformMovement\"/><Component type=\"CharacterPointOfInterest\"/>"
+				+ "<Component type=\"CharacterManager\"/></GameObject>");
+			GameObject camera = new GameObject("Camera") { tag = "MainCamera" };
+			camera.AddComponent<Camera>();
+			camera.transform.position = new Vector3(0f, 10f, -10f);
+			camera.transform.LookAt(Vector3.zero);
+			walker = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("Walker"))).GetComponent<CharacterManager>();
+			EngineHost.Step(1f / 60f);
+		}
+
+		private static Transform Spot(Vector3 position, Vector3 forward) {
+			Transform t = new GameObject("Spot").transform;
+			t.position = position;
+			t.forward = forward;
+			return t;
+		}
+
+		[Fact]
+		public void MoveToWalksToTheTargetAndCallsBackOnce() {
+			Transform target = Spot(new Vector3(4f, 0f, 3f), new Vector3(0.3f, 0f, -1f));
+			int called = 0;
+			walker.MoveTo(target, () => called++);
+			EngineHost.Run(0.5f);
+			Assert.Equal(0, called);
+			Assert.InRange(walker.transform.position.magnitude, 0.5f, 4.5f);
+			EngineHost.Run(5f);
+			Assert.Equal(1, called);
+			Assert.True(Vector3.Distance(walker.transform.position, target.position) < walker.minDistance);
+			Assert.Equal(0f, Vector3.Angle(walker.transform.forward, target.forward));
+		}
+
+		[Fact]
+		public void WalkingFadesIdleOutAndKeepsWalkAndRunInStep() {
+			walker.agent.SetDestination(new Vector3(0f, 0f, 20f));
+			EngineHost.Run(1f);
+			CharacterPlatformMovement platform = walker.platform;
+			Assert.True(platform.idleState.weight < 0.1f);
+			Assert.True(platform.runState.weight > 0f);
+			Assert.True(platform.walkState.normalizedTime > 0.5f);
+			Assert.Equal(platform.walkState.normalizedTime, platform.runState.normalizedTime, 4);
+		}
+
+		[Fact]
+		public void LookAtTurnsTheStandingCharacterToThePoint() {
+			walker.LookAt(Spot(new Vector3(5f, 2f, 0f), Vector3.forward));
+			EngineHost.Run(2f);
+			Assert.True(Vector3.Angle(walker.transform.forward, Vector3.right) < 1f);
+			walker.ClearLook();
+			walker.transform.forward = Vector3.forward;
+			EngineHost.Run(1f);
+			Assert.Equal(0f, Vector3.Angle(walker.transform.forward, Vector3.forward));
+		}
+
+		[Fact]
+		public void MoveToCallsBackWhileLookingElsewhere() {
+			walker.LookAt(Spot(new Vector3(-5f, 0f, 3f), Vector3.forward));
+			int called = 0;
+			walker.MoveTo(Spot(new Vector3(0f, 0f, 3f), new Vector3(0.5f, 0f, 1f)), () => called++);
+			EngineHost.Run(4f);
+			Assert.Equal(1, called);
+		}
+	}
+}
