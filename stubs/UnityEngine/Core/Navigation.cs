@@ -3,7 +3,7 @@
 namespace UnityEngine {
 	public class NavMeshAgent : Behaviour, IEngineTick {
 		private Vector3 target;
-		private bool hasPath;
+		private bool hasPath, destinationSet;
 
 		public float speed { get; set; } = 3.5f;
 
@@ -26,7 +26,7 @@ namespace UnityEngine {
 		}
 
 		public Vector3 destination {
-			get { return hasPath ? target : transform.position; }
+			get { return destinationSet ? target : transform.position; }
 			set { SetDestination(value); }
 		}
 
@@ -49,6 +49,7 @@ namespace UnityEngine {
 		public bool SetDestination(Vector3 target) {
 			this.target = target;
 			hasPath = true;
+			destinationSet = true;
 			return true;
 		}
 
@@ -57,7 +58,7 @@ namespace UnityEngine {
 			velocity = Vector3.zero;
 		}
 
-		/// <summary>A disabled agent leaves the mesh and forgets its path, so enabling it again leaves it standing where its transform is.</summary>
+		/// <summary>A disabled agent leaves the mesh and forgets its path (its destination still reads back), so enabling it again leaves it standing where its transform is.</summary>
 		internal void Disabled() {
 			hasPath = false;
 			velocity = Vector3.zero;
