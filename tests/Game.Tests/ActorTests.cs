@@ -11,36 +11,20 @@ namespace Game.Tests {
 	/// An actor in a game scene as the player builds it, with a Conway who walks, a ground the
 	/// cursor clicks to send him, and a marker; everything is driven by the mouse and frames.
 	/// </summary>
-	public class ActorTests : EngineTest, IDisposable {
-		private readonly string temp = Path.Combine(Path.GetTempPath(), "game-actor-" + Guid.NewGuid().ToString("N"));
-		private readonly string home = Environment.GetEnvironmentVariable("HOME"), resources = EngineHost.ResourcesPath;
+	public class ActorTests : ProjectTest {
 		private readonly List<string> heard = new List<string>();
 		private Actor actor;
 		private NavMeshAgent conway;
+		private readonly string icon, marker, hello;
 
 		public ActorTests() {
-			Directory.CreateDirectory(Path.Combine(temp, "Documents"));
-			string res = Path.Combine(temp, "Resources");
-			Directory.CreateDirectory(res);
-			foreach (string file in Directory.GetFiles(StartTests.ProjectResources())) {
-				File.Copy(file, Path.Combine(res, Path.GetFileName(file)));
-			}
 			// The level's own pieces: an icon, the marker, and a one-line conversation.
-			File.WriteAllText(Path.Combine(res, "Icon.prefab"), "<GameObject name=\"Icon\"><Component type=\"GasStationLampActionLines\"/></GameObject>");
-			File.WriteAllText(Path.Combine(res, "Marker.prefab"), "<GameObject name=\"Marker\" tag=\"Marker\" layer=\"2\">"
+			icon = Write("Icon.prefab", "<GameObject name=\"Icon\"><Component type=\"GasStationLampActionLines\"/></GameObject>");
+			marker = Write("Marker.prefab", "<GameObject name=\"Marker\" tag=\"Marker\" layer=\"2\">"
 				+ "<Component type=\"Marker\"/><Component type=\"AudioSource\"/><Component type=\"BoxCollider\"><field name=\"isTrigger\" value=\"true\"/></Component>"
 				+ "<Component type=\"Animation\"><clip name=\"Marker\" length=\"1\"/><clip name=\"MarkerHit\" length=\"1\"/></Component>"
 				+ "<GameObject name=\"StakeHalo\"/><GameObject name=\"Ring\"><Component type=\"MeshRenderer\"/></GameObject></GameObject>");
-			File.WriteAllText(Path.Combine(res, "Hello.xml"), "<c><scene name=\"intro\" nextScene=\"end\"><line speaker=\"Joseph\">Hello.</line></scene></c>");
-			Environment.SetEnvironmentVariable("HOME", temp);
-			EngineHost.ResourcesPath = res;
-		}
-
-		public new void Dispose() {
-			base.Dispose();
-			Environment.SetEnvironmentVariable("HOME", home);
-			EngineHost.ResourcesPath = resources;
-			Directory.Delete(temp, true);
+			hello = Write("Hello.xml", "<c><scene name=\"intro\" nextScene=\"end\"><line speaker=\"Joseph\">Hello.</line></scene></c>");
 		}
 
 		/// <summary>Builds the scene; configure adds the actor's actions before anything wakes.</summary>
@@ -56,8 +40,8 @@ namespace Game.Tests {
 				GameObject ground = new GameObject("Ground");
 				ground.AddComponent<BoxCollider>().extents = new Vector3(20f, 0.05f, 20f);
 				ground.AddComponent<MarkerTrigger>().silent = true;
-				GameObject marker = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Marker", typeof(GameObject)));
-				marker.GetComponent<Marker>().follower = conway;
+				GameObject stake = (GameObject)UnityEngine.Object.Instantiate(Resources.Load(marker, typeof(GameObject)));
+				stake.GetComponent<Marker>().follower = conway;
 				GameObject jukebox = new GameObject("Jukebox");
 				// Triggers sit on the layer the cursor's ray ignores.
 				jukebox.layer = 2;
@@ -75,11 +59,11 @@ namespace Game.Tests {
 			}
 		}
 
-		private static T Action<T>(GameObject go, string name, string condition = "") where T : ActorAction {
+		private T Action<T>(GameObject go, string name, string condition = "") where T : ActorAction {
 			T action = go.AddComponent<T>();
 			action.action = name;
 			action.condition = condition;
-			action.icon = (GameObject)Resources.Load("Icon", typeof(GameObject));
+			action.icon = (GameObject)Resources.Load(icon, typeof(GameObject));
 			action.minDuration = 0.2f;
 			return action;
 		}
@@ -92,13 +76,6 @@ namespace Game.Tests {
 				EngineHost.MoveMouse((viewport.x - at.x) / step, (viewport.y - at.y) / step / (Camera.main.pixelWidth / Camera.main.pixelHeight));
 				EngineHost.Run(0.05f);
 			}
-		}
-
-		private static void Click() {
-			EngineHost.SetMouseButton(true);
-			EngineHost.Run(0.1f);
-			EngineHost.SetMouseButton(false);
-			EngineHost.Run(0.1f);
 		}
 
 		/// <summary>Clicks the ground where the point is seen, and lets Conway walk there.</summary>
@@ -125,7 +102,7 @@ namespace Game.Tests {
 			Scene(go => {
 				Action<EventAction>(go, "Use").eventName = "jukebox-used";
 				Action<EventAction>(go, "Kick", "met-joseph");
-				Action<DialogAction>(go, "Talk").conversation = (TextAsset)Resources.Load("Hello");
+				Action<DialogAction>(go, "Talk").conversation = (TextAsset)Resources.Load(hello);
 			});
 			Assert.False(actor.modal.visible);
 			WalkTo(new Vector3(0.5f, 0f, 0f));
@@ -155,7 +132,7 @@ namespace Game.Tests {
 			Transform spot = null;
 			Scene(go => {
 				DialogAction talk = Action<DialogAction>(go, "Talk");
-				talk.conversation = (TextAsset)Resources.Load("Hello");
+				talk.conversation = (TextAsset)Resources.Load(hello);
 				spot = new GameObject("TalkSpot").transform;
 				spot.position = new Vector3(2f, 0.05f, -1.5f);
 				talk.playerPosition = spot;

@@ -8,21 +8,9 @@ using UnityEngine;
 using Xunit;
 
 namespace Game.Tests {
-	/// <summary>Conversations in a game scene as the player builds it, on a copy of the project's Resources.</summary>
-	public class ConversationTests : EngineTest, IDisposable {
-		private readonly string temp = Path.Combine(Path.GetTempPath(), "game-dialog-" + Guid.NewGuid().ToString("N"));
-		private readonly string home = Environment.GetEnvironmentVariable("HOME"), resources = EngineHost.ResourcesPath;
+	/// <summary>Conversations in a game scene as the player builds it.</summary>
+	public class ConversationTests : ProjectTest {
 		private readonly List<string> heard = new List<string>();
-
-		public ConversationTests() {
-			Directory.CreateDirectory(Path.Combine(temp, "Documents"));
-			Directory.CreateDirectory(Path.Combine(temp, "Resources"));
-			foreach (string file in Directory.GetFiles(StartTests.ProjectResources())) {
-				File.Copy(file, Path.Combine(temp, "Resources", Path.GetFileName(file)));
-			}
-			Environment.SetEnvironmentVariable("HOME", temp);
-			EngineHost.ResourcesPath = Path.Combine(temp, "Resources");
-		}
 
 		/// <summary>A game scene; with the test dialog, DialogManager starts TestConversation as it starts.</summary>
 		private void Scene(bool testDialog) {
@@ -37,16 +25,8 @@ namespace Game.Tests {
 			}
 		}
 
-		public new void Dispose() {
-			base.Dispose();
-			Environment.SetEnvironmentVariable("HOME", home);
-			EngineHost.ResourcesPath = resources;
-			Directory.Delete(temp, true);
-		}
-
-		private static TextAsset Conversation(string name, string xml) {
-			File.WriteAllText(Path.Combine(EngineHost.ResourcesPath, name + ".xml"), xml);
-			return (TextAsset)Resources.Load(name);
+		private TextAsset Conversation(string name, string xml) {
+			return (TextAsset)Resources.Load(Write(name + ".xml", xml));
 		}
 
 		private static IEnumerable<string> Texts() {
@@ -78,13 +58,6 @@ namespace Game.Tests {
 				EngineHost.Step(1f / 60f);
 			}
 			Click();
-		}
-
-		private static void Click() {
-			EngineHost.SetMouseButton(true);
-			EngineHost.Run(0.1f);
-			EngineHost.SetMouseButton(false);
-			EngineHost.Run(0.1f);
 		}
 
 		[Fact]

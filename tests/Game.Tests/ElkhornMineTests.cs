@@ -6,30 +6,14 @@ using UnityEngine;
 using Xunit;
 
 namespace Game.Tests {
-	/// <summary>The mine of Data/ElkhornMine.prefab over the managers of a game scene (GameScenes), the documents folder a temporary one.</summary>
-	public class ElkhornMineTests : EngineTest, IDisposable {
-		private static readonly string data = Path.Combine(Path.GetDirectoryName(StartTests.ProjectResources()), "tests", "Game.Tests", "Data");
-		private readonly string temp = Path.Combine(Path.GetTempPath(), "game-mine-" + Guid.NewGuid().ToString("N"));
-		private readonly string home = Environment.GetEnvironmentVariable("HOME"), resources = EngineHost.ResourcesPath;
+	/// <summary>The mine of Data/ElkhornMine.prefab over the managers of a game scene (GameScenes).</summary>
+	public class ElkhornMineTests : ProjectTest {
 		private ElkhornMineTram tram;
 		private ElkhornMineShannon shannon;
 		private DeveloperConsole console;
 
-		public ElkhornMineTests() {
-			Directory.CreateDirectory(Path.Combine(temp, "Documents"));
-			Environment.SetEnvironmentVariable("HOME", temp);
-			EngineHost.ResourcesPath = StartTests.ProjectResources();
-		}
-
-		public new void Dispose() {
-			base.Dispose();
-			Environment.SetEnvironmentVariable("HOME", home);
-			EngineHost.ResourcesPath = resources;
-			Directory.Delete(temp, true);
-		}
-
 		private static GameObject Load(string name) {
-			return (GameObject)UnityEngine.Object.Instantiate(Resources.Load(Path.Combine(data, name), typeof(GameObject)));
+			return (GameObject)UnityEngine.Object.Instantiate(Resources.Load(Data(name), typeof(GameObject)));
 		}
 
 		/// <summary>Builds the mine after the collapse with the tram's section recorded, and runs its first frame.</summary>
@@ -68,13 +52,6 @@ namespace Game.Tests {
 
 		private static void Near(Vector3 expected, Vector3 actual) {
 			Assert.True(Vector3.Distance(expected, actual) < 0.01f, "expected " + expected + ", was " + actual);
-		}
-
-		private static void Click() {
-			EngineHost.SetMouseButton(true);
-			EngineHost.Run(0.1f);
-			EngineHost.SetMouseButton(false);
-			EngineHost.Run(0.1f);
 		}
 
 		[Fact]
@@ -182,7 +159,7 @@ namespace Game.Tests {
 			// Without the scene's script, which keeps the cursor in screen space throughout.
 			Mine("a", false);
 			Actor actor = Get<Actor>("TurntableControls");
-			actor.GetComponent<ElkhornMineTurntableAction>().conversation = (TextAsset)Resources.Load(Path.Combine(data, "ElkhornMineTurntableTalk"));
+			actor.GetComponent<ElkhornMineTurntableAction>().conversation = (TextAsset)Resources.Load(Data("ElkhornMineTurntableTalk"));
 			ElkhornMineTramCharacter driver = Get<ElkhornMineTramCharacter>("Driver");
 			actor.OnModalAction("Talk");
 			EngineHost.Run(8f);

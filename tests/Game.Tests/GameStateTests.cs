@@ -4,19 +4,13 @@ using UnityEngine;
 using Xunit;
 
 namespace Game.Tests {
-	/// <summary>A world whose documents folder (HOME) and Resources folder are a temporary one holding a variables file.</summary>
-	public abstract class GameStateTest : EngineTest, IDisposable {
-		protected readonly string temp = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
-		private readonly string home = Environment.GetEnvironmentVariable("HOME"), resources = EngineHost.ResourcesPath;
-
+	/// <summary>A world whose Resources folder is the temporary one, holding a small variables file.</summary>
+	public abstract class GameStateTest : ProjectTest {
 		protected GameStateTest() {
-			// MyDocuments is HOME/Documents on Linux, and "" (the current folder) when that is missing.
-			Directory.CreateDirectory(Path.Combine(temp, "Documents"));
-			File.WriteAllText(Path.Combine(temp, "variables.xml"), "<variables><act name=\"one\">"
+			Write("variables.xml", "<variables><act name=\"one\">"
 				+ "<variable name=\"x\" default=\"3\"/><variable name=\"door\" default=\"open\"/>"
 				+ "<variable name=\"flag\" default=\"true\"/><variable name=\"off\" default=\"false\"/>"
 				+ "</act><act name=\"two\"><variable name=\"y\" default=\"7\"/></act></variables>");
-			Environment.SetEnvironmentVariable("HOME", temp);
 			EngineHost.ResourcesPath = temp;
 		}
 
@@ -28,13 +22,6 @@ namespace Game.Tests {
 				state.gameVariablesXmlFile = (TextAsset)Resources.Load("variables");
 			});
 			return state;
-		}
-
-		public new void Dispose() {
-			base.Dispose();
-			Environment.SetEnvironmentVariable("HOME", home);
-			EngineHost.ResourcesPath = resources;
-			Directory.Delete(temp, true);
 		}
 	}
 

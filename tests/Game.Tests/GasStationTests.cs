@@ -8,12 +8,12 @@ namespace Game.Tests {
 	/// <summary>A scene built from Data/NAME.prefab with the project's Resources and a temporary documents folder.</summary>
 	public abstract class SceneTest : GameStateTest {
 		protected SceneTest() {
-			EngineHost.ResourcesPath = StartTests.ProjectResources();
+			EngineHost.ResourcesPath = ProjectResources();
 		}
 
 		/// <summary>The children of the prefab's root become the scene's roots, so the scripts find them by "/Name".</summary>
 		protected static void Scene(string name) {
-			string data = Path.Combine(Path.GetDirectoryName(StartTests.ProjectResources()), "tests", "Game.Tests", "Data", name);
+			string data = Data(name);
 			EngineHost.BuildScene(() => {
 				GameObject scene = (GameObject)Object.Instantiate(Resources.Load(data, typeof(GameObject)));
 				foreach (Transform root in scene.transform.Cast<Transform>().ToArray()) {

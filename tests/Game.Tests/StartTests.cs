@@ -7,33 +7,8 @@ using UnityEngine;
 using Xunit;
 
 namespace Game.Tests {
-	/// <summary>The game as the player starts it: the project's Resources, the documents folder a temporary one.</summary>
-	public class StartTests : EngineTest, IDisposable {
-		private readonly string temp = Path.Combine(Path.GetTempPath(), "game-start-" + Guid.NewGuid().ToString("N"));
-		private readonly string home = Environment.GetEnvironmentVariable("HOME"), resources = EngineHost.ResourcesPath;
-
-		public StartTests() {
-			Directory.CreateDirectory(Path.Combine(temp, "Documents"));
-			Environment.SetEnvironmentVariable("HOME", temp);
-			EngineHost.ResourcesPath = ProjectResources();
-		}
-
-		public new void Dispose() {
-			base.Dispose();
-			Environment.SetEnvironmentVariable("HOME", home);
-			EngineHost.ResourcesPath = resources;
-			Directory.Delete(temp, true);
-		}
-
-		internal static string ProjectResources() {
-			for (DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent) {
-				if (File.Exists(Path.Combine(dir.FullName, "Resources", "GameVariables.xml"))) {
-					return Path.Combine(dir.FullName, "Resources");
-				}
-			}
-			throw new DirectoryNotFoundException("Resources");
-		}
-
+	/// <summary>The game as the player starts it.</summary>
+	public class StartTests : ProjectTest {
 		/// <summary>Steps frames, noting each GUIText text in the order it first shows.</summary>
 		private static List<string> TextsShown(float seconds) {
 			List<string> shown = new List<string>();
