@@ -49,7 +49,6 @@ namespace Player {
 			title.headingTextRenderer = TitleRenderer();
 			InitialSaveGameSelection selection = new GameObject("InitialSaveGameSelection").AddComponent<InitialSaveGameSelection>();
 			selection.font = (Font)Resources.Load("Font", typeof(Font));
-			selection.transparentTexture = Texture("Transparent");
 		}
 
 		private static void BuildTitle() {

@@ -13,22 +13,16 @@ public class InitialSaveGameSelection : MonoBehaviour {
 	public bool showGUI = false;
 	
 	public Font font;
-	public Texture2D transparentTexture;
 	
 	private GUIStyle optionStyle;
 	
 	private void Awake () {
 		main = this;
 		
+		// Centred in the game's font, as the pause menu's options are.
 		optionStyle = new GUIStyle();
 		optionStyle.font = font;
 		optionStyle.alignment = TextAnchor.MiddleCenter;
-		optionStyle.normal = new GUIStyleState();
-		optionStyle.normal.textColor = new Color(0.87f, 0.67f, 0.27f, 1.0f);
-		optionStyle.normal.background = transparentTexture;
-		optionStyle.hover = new GUIStyleState();
-		optionStyle.hover.textColor = new Color(0.0f, 1.0f, 0.53f, 1.0f);
-		optionStyle.hover.background = transparentTexture;
 	}
 	
 	private void OnGUI () {
