@@ -47,8 +47,7 @@ namespace Player {
 			new GameObject("InitialSceneSetup").AddComponent<InitialSceneSetup>();
 			InitialSceneTitleText title = new GameObject("InitialSceneTitleText").AddComponent<InitialSceneTitleText>();
 			title.headingTextRenderer = TitleRenderer();
-			InitialSaveGameSelection selection = new GameObject("InitialSaveGameSelection").AddComponent<InitialSaveGameSelection>();
-			selection.font = (Font)Resources.Load("Font", typeof(Font));
+			new GameObject("InitialSaveGameSelection").AddComponent<InitialSaveGameSelection>();
 		}
 
 		private static void BuildTitle() {

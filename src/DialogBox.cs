@@ -11,8 +11,8 @@ public class DialogBox : MonoBehaviour {
 	/// </summary>
 	public static float dialogBoxFadeTime = 0.25f;
 	
-	public Texture2D boxTexture;
-	public Color boxColor = new Color(0f, 0f, 0f, 0.75f);
+	private Texture2D boxTexture;
+	private Color boxColor = new Color(0f, 0f, 0f, 0.75f);
 	
 	private float left;
 	private float bottom;
@@ -47,6 +47,10 @@ public class DialogBox : MonoBehaviour {
 	/// <summary>
 	/// Centres the box on the point's viewport x, with its bottom edge at the point's viewport y.
 	/// </summary>
+	private void Awake () {
+		boxTexture = (Texture2D)Resources.Load("Black", typeof(Texture2D));
+	}
+	
 	public void SetPositionFromWorld (Vector3 worldPosition) {
 		Vector3 viewportPosition = Camera.main.WorldToViewportPoint(worldPosition);
 		left = viewportPosition.x - width / 2f;

@@ -12,16 +12,13 @@ public class InitialSaveGameSelection : MonoBehaviour {
 	/// </summary>
 	public bool showGUI = false;
 	
-	public Font font;
-	
 	private GUIStyle optionStyle;
 	
 	private void Awake () {
 		main = this;
 		
-		// Centred in the game's font, as the pause menu's options are.
+		// Centred, as the pause menu's options are.
 		optionStyle = new GUIStyle();
-		optionStyle.font = font;
 		optionStyle.alignment = TextAnchor.MiddleCenter;
 	}
 	
