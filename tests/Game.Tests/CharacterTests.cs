@@ -8,11 +8,14 @@ namespace Game.Tests {
 		private readonly CharacterManager walker;
 
 		public CharacterTests() {
+			string step = "<event time=\"0.5\" function=\"OnFootstep\" string=\"{0}\"/>";
 			File.WriteAllText(Path.Combine(temp, "Walker.prefab"), "<GameObject name=\"Walker\"><Component type=\"Animation\">"
-				+ "<clip name=\"WalkerIdle\" length=\"2\" wrapMode=\"Loop\"/><clip name=\"WalkerWalk\" length=\"1\" wrapMode=\"Loop\"/>"
-				+ "<clip name=\"WalkerRun\" length=\"0.6\" wrapMode=\"Loop\"/></Component><Component type=\"NavMeshAgent\"/>"
+				+ "<clip name=\"WalkerIdle\" length=\"2\" wrapMode=\"Loop\"/><clip name=\"WalkerWalk\" length=\"1\" wrapMode=\"Loop\">" + string.Format(step, "Walk") + "</clip>"
+				+ "<clip name=\"WalkerRun\" length=\"0.6\" wrapMode=\"Loop\">" + string.Format(step, "Run") + "</clip></Component><Component type=\"NavMeshAgent\"/>"
 				+ "<Component type=\"CharacterPlatformMovement\"/><Component type=\"CharacterPointOfInterest\"/>"
-				+ "<Component type=\"CharacterManager\"/></GameObject>");
+				+ "<Component type=\"CharacterManager\"/><Component type=\"AudioSource\"/><Component type=\"CharacterFootsteps\"><field name=\"footstepCollections\">"
+				+ "<item><field name=\"name\" value=\"default\"/><field name=\"sounds\"><item asset=\"" + Path.Combine(ProjectResources(), "test-sound") + "\"/></field></item>"
+				+ "</field></Component></GameObject>");
 			GameObject camera = new GameObject("Camera") { tag = "MainCamera" };
 			camera.AddComponent<Camera>();
 			camera.transform.position = new Vector3(0f, 10f, -10f);
@@ -51,6 +54,16 @@ namespace Game.Tests {
 			Assert.True(platform.runState.weight > 0f);
 			Assert.True(platform.walkState.normalizedTime > 0.5f);
 			Assert.Equal(platform.walkState.normalizedTime, platform.runState.normalizedTime, 4);
+		}
+
+		[Fact]
+		public void TheGaitClipsStepOnlyWhileWalking() {
+			AudioSource steps = walker.audio;
+			EngineHost.Run(2f);
+			Assert.False(steps.isPlaying);
+			walker.agent.SetDestination(new Vector3(0f, 0f, 20f));
+			EngineHost.Run(1.5f);
+			Assert.True(steps.isPlaying);
 		}
 
 		[Fact]

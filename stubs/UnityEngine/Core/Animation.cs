@@ -108,6 +108,7 @@ namespace UnityEngine {
 					layerTimes[layer] = lead.normalizedTime + LayerSpeed(layer) * deltaTime;
 				}
 			}
+			List<AnimationEvent> passed = new List<AnimationEvent>();
 			foreach (AnimationState s in states) {
 				if (!s.enabled) {
 					continue;
@@ -118,12 +119,34 @@ namespace UnityEngine {
 				} else {
 					s.time += deltaTime * s.speed;
 				}
+				// Play from the very start passes the events at time 0 too.
+				s.EventsBetween(before == 0f && s.time > 0f ? -1e-6f : before, s.time, passed);
 				// A clip that does not loop stops at its end (or its start, played backwards) and
 				// is rewound.
 				bool ended = s.time > before && s.time >= s.length || s.time < before && s.time <= 0f;
 				if (s.wrapMode != WrapMode.Loop && s.length > 0f && ended) {
 					s.time = 0f;
 					s.enabled = false;
+				}
+			}
+			foreach (AnimationEvent e in passed) {
+				Send(e);
+			}
+		}
+
+		/// <summary>Calls the event's function on the object's scripts, with the event, its string, or nothing, as each takes.</summary>
+		private void Send(AnimationEvent e) {
+			foreach (MonoBehaviour mb in gameObject.GetComponents<MonoBehaviour>()) {
+				System.Reflection.MethodInfo m = Messages.FindMessage(mb.GetType(), e.functionName, 1);
+				if (m == null || destroyed) {
+					continue;
+				}
+				System.Reflection.ParameterInfo[] p = m.GetParameters();
+				object[] args = p.Length == 0 ? null : new object[] { p[0].ParameterType == typeof(string) ? (object)e.stringParameter : e };
+				try {
+					m.Invoke(mb, args);
+				} catch (System.Exception ex) {
+					EngineHost.ReportException(ex);
 				}
 			}
 		}
@@ -135,8 +158,35 @@ namespace UnityEngine {
 			this.length = length;
 		}
 
+		/// <summary>The clip's events: each calls its function when play passes its time.</summary>
+		internal readonly List<AnimationEvent> events = new List<AnimationEvent>();
+
 		internal AnimationState Copy() {
 			return (AnimationState)MemberwiseClone();
+		}
+
+		/// <summary>Adds the events whose time play passed going from one time to the other (each loop of a looping clip).</summary>
+		internal void EventsBetween(float from, float to, List<AnimationEvent> passed) {
+			bool loops = wrapMode == WrapMode.Loop && length > 0f;
+			foreach (AnimationEvent e in events) {
+				if (!loops) {
+					if (Crossed(from, to, e.time)) {
+						passed.Add(e);
+					}
+					continue;
+				}
+				float low = Mathf.Min(from, to), high = Mathf.Max(from, to);
+				for (float t = e.time + length * Mathf.Floor((low - e.time) / length); t <= high; t += length) {
+					if (Crossed(from, to, t)) {
+						passed.Add(e);
+					}
+				}
+			}
+		}
+
+		/// <summary>Passing runs from just after one time up to and with the other, so an event at the clip's end fires as play reaches it.</summary>
+		private static bool Crossed(float from, float to, float t) {
+			return to >= from ? from < t && t <= to : to <= t && t < from;
 		}
 
 		public string name { get; set; }
@@ -167,6 +217,9 @@ namespace UnityEngine {
 	}
 
 	public sealed class AnimationEvent {
+		internal float time;
+		internal string functionName;
+
 		public string stringParameter { get; set; }
 	}
 }

@@ -5,7 +5,8 @@
 //       <field name="target" ref="Child/Path"/>  an object of this tree by path from the root ("." is the root)
 //       <field name="sound" asset="Name"/>        Resources.Load(Name) of the field's type
 //       <field name="list"><item value=".."/><item><field .../></item></field>   a list, array or serializable class
-//       <clip name="Walk" length="1"/>            an Animation's state
+//       <clip name="Walk" length="1"><event time="0.5" function="OnFootstep" string="Walk"/></clip>
+//                                                 an Animation's state, and the events play sends as it passes them
 //     </Component>
 //     <GameObject ...>children</GameObject>
 //   </GameObject>
@@ -79,6 +80,9 @@ namespace UnityEngine {
 				if (f.Name == "clip" && target is Animation anim) {
 					AnimationState s = anim.AddClip(f.GetAttribute("name"), float.Parse(f.GetAttribute("length"), CultureInfo.InvariantCulture));
 					if (f.HasAttribute("wrapMode")) s.wrapMode = (WrapMode)Enum.Parse(typeof(WrapMode), f.GetAttribute("wrapMode"));
+					foreach (XmlElement ev in f.ChildNodes.OfType<XmlElement>().Where(x => x.Name == "event")) {
+						s.events.Add(new AnimationEvent { time = float.Parse(ev.GetAttribute("time"), CultureInfo.InvariantCulture), functionName = ev.GetAttribute("function"), stringParameter = ev.GetAttribute("string") });
+					}
 					continue;
 				}
 				if (f.Name != "field") {
