@@ -4,7 +4,7 @@ using Xunit;
 namespace Game.Tests {
 	/// <summary>An AudioManager under a main camera, with the events it listens to, playing one-second clips.</summary>
 	public class SoundTests : GameStateTest {
-		private readonly AudioClip clip = new AudioClip();
+		private readonly AudioClip clip = (AudioClip)Resources.Load(System.IO.Path.Combine(ProjectResources(), "test-sound"), typeof(AudioClip));
 
 		public SoundTests() {
 			new GameObject("EventManager").AddComponent<EventManager>();

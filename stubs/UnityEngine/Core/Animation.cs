@@ -5,6 +5,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Animation : Behaviour, IEnumerable, IEngineTick {
+		internal Animation() {
+		}
+
 		internal readonly List<AnimationState> states = new List<AnimationState>();
 		internal readonly List<int> syncedLayers = new List<int>();
 
@@ -217,6 +220,9 @@ namespace UnityEngine {
 	}
 
 	public sealed class AnimationEvent {
+		internal AnimationEvent() {
+		}
+
 		internal float time;
 		internal string functionName;
 

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Texture : Object {
+		internal Texture() {
+		}
+
 		internal int pixelWidth = 1, pixelHeight = 1;
 
 		public int width {
@@ -15,12 +18,21 @@ namespace UnityEngine {
 	}
 
 	public class Texture2D : Texture {
+		internal Texture2D() {
+		}
+
 	}
 
 	public sealed class Font : Object {
+		internal Font() {
+		}
+
 	}
 
 	public sealed class TextAsset : Object {
+		internal TextAsset() {
+		}
+
 		internal string content = string.Empty;
 
 		public string text {
@@ -29,12 +41,18 @@ namespace UnityEngine {
 	}
 
 	public sealed class AudioClip : Object {
+		internal AudioClip() {
+		}
+
 		/// <summary>Seconds; a blank placeholder lasts one second.</summary>
 		internal float length = 1f;
 	}
 
 	/// <summary>Named shader properties, held as set; a material that was never given one reads its default.</summary>
 	public class Material : Object {
+		internal Material() {
+		}
+
 		private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
 		internal readonly Dictionary<string, string> tags = new Dictionary<string, string>();
 		internal int passesSet;
@@ -101,6 +119,9 @@ namespace UnityEngine {
 	}
 
 	public sealed class Mesh : Object {
+		internal Mesh() {
+		}
+
 		public Vector3[] vertices { get; set; } = new Vector3[0];
 
 		public int[] triangles { get; set; } = new int[0];

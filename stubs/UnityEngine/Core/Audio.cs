@@ -4,6 +4,9 @@ using System;
 
 namespace UnityEngine {
 	public class AudioSource : Behaviour, IEngineTick {
+		internal AudioSource() {
+		}
+
 		private bool playing, paused;
 		private AudioClip sourceClip;
 		internal float playTime;
@@ -66,6 +69,9 @@ namespace UnityEngine {
 	}
 
 	public class AudioListener : Behaviour {
+		internal AudioListener() {
+		}
+
 		public static float volume { get; set; } = 1f;
 
 		/// <summary>Nothing is mixed, so the output is silence.</summary>
@@ -75,10 +81,16 @@ namespace UnityEngine {
 	}
 
 	public class AudioHighPassFilter : Behaviour {
+		internal AudioHighPassFilter() {
+		}
+
 		public float cutoffFrequency { get; set; } = 5000f;
 	}
 
 	public class AudioReverbFilter : Behaviour {
+		internal AudioReverbFilter() {
+		}
+
 		public float dryLevel { get; set; }
 
 		public float reverbLevel { get; set; }

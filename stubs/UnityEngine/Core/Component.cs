@@ -1,6 +1,9 @@
 // Engine stand-in: Component, Behaviour and the shortcuts to a GameObject's other components.
 namespace UnityEngine {
 	public class Component : Object {
+		protected Component() {
+		}
+
 		private GameObject owner;
 
 		internal virtual void Attach(GameObject go) {
@@ -75,6 +78,9 @@ namespace UnityEngine {
 	}
 
 	public class Behaviour : Component {
+		protected Behaviour() {
+		}
+
 		internal bool enabledFlag = true;
 
 		/// <summary>Turning a live behaviour on or off sends OnEnable or OnDisable.</summary>

@@ -2,6 +2,9 @@
 // monospace cell so that its screen rectangle can be computed.
 namespace UnityEngine {
 	public class GUIElement : Behaviour {
+		internal GUIElement() {
+		}
+
 		public Rect GetScreenRect() {
 			return GetScreenRect(null);
 		}
@@ -12,6 +15,9 @@ namespace UnityEngine {
 	}
 
 	public class GUIText : GUIElement {
+		internal GUIText() {
+		}
+
 		/// <summary>The size of one glyph in pixels.</summary>
 		internal const float CellWidth = 10f, CellHeight = 20f;
 

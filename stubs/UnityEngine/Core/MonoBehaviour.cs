@@ -3,6 +3,9 @@ using System.Collections;
 
 namespace UnityEngine {
 	public class MonoBehaviour : Behaviour {
+		protected MonoBehaviour() {
+		}
+
 		/// <summary>Runs the routine at once up to its first yield; the host resumes it each frame.</summary>
 		public Coroutine StartCoroutine(IEnumerator routine) {
 			Coroutine c = new Coroutine(this, routine);

@@ -2,6 +2,9 @@
 // destination at its speed; every point counts as on the mesh.
 namespace UnityEngine {
 	public class NavMeshAgent : Behaviour, IEngineTick {
+		internal NavMeshAgent() {
+		}
+
 		private Vector3 target;
 		private bool hasPath, destinationSet;
 
@@ -101,6 +104,9 @@ namespace UnityEngine {
 	}
 
 	public class OffMeshLink : Component {
+		internal OffMeshLink() {
+		}
+
 	}
 
 	public struct OffMeshLinkData {

@@ -4,6 +4,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Object {
+		protected Object() {
+		}
+
 		internal bool destroyed;
 		internal bool dontDestroyOnLoad;
 		private string objectName = string.Empty;

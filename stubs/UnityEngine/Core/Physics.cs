@@ -5,6 +5,9 @@ using System.Linq;
 
 namespace UnityEngine {
 	public class Collider : Component {
+		internal Collider() {
+		}
+
 		private bool colliderEnabled = true;
 
 		public bool enabled {
@@ -25,6 +28,9 @@ namespace UnityEngine {
 	}
 
 	public class BoxCollider : Collider {
+		internal BoxCollider() {
+		}
+
 		internal Vector3 center;
 		internal Vector3 size = Vector3.one;
 
@@ -40,6 +46,9 @@ namespace UnityEngine {
 	}
 
 	public class MeshCollider : Collider {
+		internal MeshCollider() {
+		}
+
 		public Mesh sharedMesh { get; set; }
 
 		internal override Bounds LocalBounds() {

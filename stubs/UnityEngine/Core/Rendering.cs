@@ -5,6 +5,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Renderer : Component {
+		internal Renderer() {
+		}
+
 		private bool rendererEnabled = true;
 		private Material ownMaterial = new Material();
 
@@ -29,13 +32,22 @@ namespace UnityEngine {
 	}
 
 	public class MeshRenderer : Renderer {
+		internal MeshRenderer() {
+		}
+
 	}
 
 	public class SkinnedMeshRenderer : Renderer {
+		internal SkinnedMeshRenderer() {
+		}
+
 		public Mesh sharedMesh { get; set; }
 	}
 
 	public class MeshFilter : Component {
+		internal MeshFilter() {
+		}
+
 		public Mesh sharedMesh { get; set; }
 
 		/// <summary>The filter's own mesh, made on first use.</summary>
@@ -51,6 +63,9 @@ namespace UnityEngine {
 	}
 
 	public class Light : Behaviour {
+		internal Light() {
+		}
+
 		public Color color { get; set; } = new Color(1f, 1f, 1f, 1f);
 
 		public float intensity { get; set; } = 1f;
@@ -60,6 +75,9 @@ namespace UnityEngine {
 
 	/// <summary>A perspective camera; its pixel size is the screen's.</summary>
 	public class Camera : Behaviour {
+		internal Camera() {
+		}
+
 		public float fieldOfView { get; set; } = 60f;
 
 		public float nearClipPlane { get; set; } = 0.3f;

@@ -4,6 +4,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine {
 	public class Transform : Component, IEnumerable {
+		internal Transform() {
+		}
+
 		internal Transform parentTransform;
 		internal readonly List<Transform> children = new List<Transform>();
 		internal Vector3 localPos;
