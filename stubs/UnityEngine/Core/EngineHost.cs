@@ -57,6 +57,7 @@ namespace UnityEngine {
 			GUI.Reset();
 			Screen.Reset();
 			Resources.ClearCache();
+			Physics.Reset();
 		}
 
 		/// <summary>Runs the build as a scene load: the objects it makes wake (Awake, OnEnable) only once it is done, so their fields are set first.</summary>

@@ -82,11 +82,6 @@ namespace UnityEngine {
 			set { localRot = Quaternion.Euler(value); }
 		}
 
-		internal Quaternion localRotation {
-			get { return localRot; }
-			set { localRot = value; }
-		}
-
 		public Vector3 position {
 			get { return parentTransform == null ? localPos : parentTransform.TransformPoint(localPos); }
 			set { localPos = parentTransform == null ? value : parentTransform.InverseTransformPoint(value); }

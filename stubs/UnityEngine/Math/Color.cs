@@ -23,10 +23,6 @@ namespace UnityEngine {
 		}
 
 		public static Color blue { get { return new Color(0f, 0f, 1f, 1f); } }
-		internal static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
-		internal static Color black { get { return new Color(0f, 0f, 0f, 1f); } }
-		internal static Color clear { get { return new Color(0f, 0f, 0f, 0f); } }
-
 		public static Color Lerp(Color a, Color b, float t) {
 			t = Mathf.Clamp01(t);
 			return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);

@@ -5,9 +5,6 @@ namespace UnityEngine {
 	public static class Mathf {
 		public const float PI = (float)Math.PI;
 		public const float Infinity = float.PositiveInfinity;
-		internal const float Deg2Rad = (float)(Math.PI / 180.0);
-		internal const float Rad2Deg = (float)(180.0 / Math.PI);
-
 		public static float Abs(float f) { return Math.Abs(f); }
 		public static float Sin(float f) { return (float)Math.Sin(f); }
 		public static float Cos(float f) { return (float)Math.Cos(f); }

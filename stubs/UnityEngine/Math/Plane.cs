@@ -16,10 +16,6 @@ namespace UnityEngine {
 			distance = d;
 		}
 
-		internal float GetDistanceToPoint(Vector3 point) {
-			return Vector3.Dot(normal, point) + distance;
-		}
-
 		public override string ToString() {
 			return "(normal:" + normal + ", distance:" + distance + ")";
 		}

@@ -4,10 +4,6 @@ namespace UnityEngine {
 	public static class Random {
 		static System.Random s_Rng = new System.Random();
 
-		internal static void InitState(int seed) {
-			s_Rng = new System.Random(seed);
-		}
-
 		// 0..1, both ends inclusive.
 		public static float value {
 			get { return (float)(s_Rng.Next() / (double)(int.MaxValue - 1)); }

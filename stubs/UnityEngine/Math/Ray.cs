@@ -13,10 +13,6 @@ namespace UnityEngine {
 		public Vector3 origin { get { return m_Origin; } }
 		public Vector3 direction { get { return m_Direction; } }
 
-		internal Vector3 GetPoint(float distance) {
-			return m_Origin + m_Direction * distance;
-		}
-
 		public override string ToString() {
 			return "Origin: " + m_Origin + ", Dir: " + m_Direction;
 		}

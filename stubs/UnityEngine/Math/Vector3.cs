@@ -56,10 +56,6 @@ namespace UnityEngine {
 			return a.x * b.x + a.y * b.y + a.z * b.z;
 		}
 
-		internal static Vector3 Cross(Vector3 a, Vector3 b) {
-			return new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
-		}
-
 		internal static Vector3 Scale(Vector3 a, Vector3 b) {
 			return new Vector3(a.x * b.x, a.y * b.y, a.z * b.z);
 		}
@@ -70,10 +66,6 @@ namespace UnityEngine {
 
 		internal static Vector3 Max(Vector3 a, Vector3 b) {
 			return new Vector3(Math.Max(a.x, b.x), Math.Max(a.y, b.y), Math.Max(a.z, b.z));
-		}
-
-		internal static bool Approx(Vector3 a, Vector3 b) {
-			return (a - b).sqrMagnitude < 1e-10f;
 		}
 
 		// In float, as the engine does: nearly parallel directions give exactly 0, which scripts
