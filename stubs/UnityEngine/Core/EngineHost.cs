@@ -123,13 +123,8 @@ namespace UnityEngine {
 				SendTo(cam.gameObject, "OnPostRender");
 			}
 			GUI.BeginFrame();
-			foreach (MonoBehaviour mb in behaviours.ToArray()) {
-				if (mb.IsLive && started.Contains(mb)) {
-					// Each script's OnGUI starts from untinted, as the engine begins each one's GUI afresh.
-					GUI.BeginScript();
-					Call(mb, "OnGUI");
-				}
-			}
+			// Each script's OnGUI starts from untinted, as the engine begins each one's GUI afresh.
+			Send("OnGUI", GUI.BeginScript);
 			GUI.EndFrame();
 			EndFrame();
 			Input.EndFrame();
@@ -144,10 +139,6 @@ namespace UnityEngine {
 		}
 
 		// ----- input and screen, for the host -----
-
-		public static void SetMousePosition(Vector3 position) {
-			Input.mousePositionNext = position;
-		}
 
 		/// <summary>Moves the mouse axes for one frame, in pixels.</summary>
 		public static void MoveMouse(float dx, float dy) {
@@ -361,9 +352,10 @@ namespace UnityEngine {
 		}
 
 		/// <summary>Sends a message to every live script, in the order they were added.</summary>
-		private static void Send(string message) {
+		private static void Send(string message, Action beforeEach = null) {
 			foreach (MonoBehaviour mb in behaviours.ToArray()) {
 				if (mb.IsLive && started.Contains(mb)) {
+					beforeEach?.Invoke();
 					Call(mb, message);
 				}
 			}
