@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 
 namespace Game.Tests {
 	/// <summary>A main camera driven by a rig of two controls: Wide on layer 0 at full weight, Close on layer 1 at none.</summary>
@@ -35,6 +36,13 @@ namespace Game.Tests {
 			Assert.True(Vector3.Distance(camera.transform.position, c.cameraPosition) < 1e-3f);
 			Assert.True(Vector3.Angle(camera.transform.forward, c.focalPoint - c.cameraPosition) < 0.1f);
 			Assert.Equal(c.fieldOfView, camera.fieldOfView, 3);
+		}
+
+		[Fact]
+		public void RailFromAPrefabNamingNoCascadeFieldsFollowsItsTarget() {
+			Object.Instantiate(Resources.Load(ProjectTest.Data("CameraRail"), typeof(GameObject)));
+			EngineHost.Step(1f / 60f);
+			Assert.Equal(new Vector3(0f, 0f, 3f), GameObject.Find("Rail").transform.position);
 		}
 
 		[Fact]

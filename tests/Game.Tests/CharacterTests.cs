@@ -67,6 +67,16 @@ namespace Game.Tests {
 		}
 
 		[Fact]
+		public void TheDogIdlesWithNoScriptPlayingItsClip() {
+			Write("Dog.prefab", "<GameObject name=\"Dog\"><Component type=\"Animation\"><clip name=\"DogIdle\" length=\"1\"/><clip name=\"DogRun\" length=\"1\"/></Component>"
+				+ "<Component type=\"NavMeshAgent\"/><Component type=\"Dog\"/></GameObject>");
+			Animation dog = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("Dog"))).GetComponent<Animation>();
+			EngineHost.Run(0.25f);
+			Assert.InRange(dog["DogIdle"].time, 0.5f, 0.7f);
+			Assert.False(dog["DogRun"].enabled);
+		}
+
+		[Fact]
 		public void LookAtTurnsTheStandingCharacterToThePoint() {
 			walker.LookAt(Spot(new Vector3(5f, 2f, 0f), Vector3.forward));
 			EngineHost.Run(2f);

@@ -52,7 +52,7 @@ namespace Game.Tests {
 		}
 
 		/// <summary>The full path, for Resources.Load, of a file of tests/Game.Tests/Data.</summary>
-		protected static string Data(string name) {
+		internal static string Data(string name) {
 			return Path.Combine(Path.GetDirectoryName(ProjectResources()), "tests", "Game.Tests", "Data", name);
 		}
 

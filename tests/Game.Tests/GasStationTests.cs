@@ -120,6 +120,17 @@ namespace Game.Tests {
 		}
 
 		[Fact]
+		public void TrafficClipsStayStillUntilAPassPlaysThem() {
+			Scene("GasStation");
+			EngineHost.Step(1f / 60f);
+			// A pass, after a random gap, shows the car as it plays its clip; till then every clip is still.
+			bool passing = GameObject.Find("/GasStationTraffic/Car") != null;
+			foreach (AnimationState clip in Find<Animation>("/GasStationTraffic")) {
+				Assert.True(passing || !clip.enabled && clip.time == 0f);
+			}
+		}
+
+		[Fact]
 		public void TheLampActionMakesTheDieAvailableOnlyInTheDark() {
 			Scene("GasStation");
 			EngineHost.Step(1f / 60f);

@@ -1,5 +1,6 @@
 using UnityEngine;
 using Xunit;
+using Object = UnityEngine.Object;
 
 namespace Game.Tests {
 	/// <summary>An AudioManager under a main camera, with the events it listens to, playing one-second clips.</summary>
@@ -22,6 +23,23 @@ namespace Game.Tests {
 			Assert.Equal(0.4f, sound.Volume);
 			EngineHost.Run(after);
 			Assert.Equal(playing, sound.source.isPlaying);
+		}
+
+		[Fact]
+		public void TheOverworldIdleEngineFallsSilentWhileTheTruckDrives() {
+			EngineHost.ResourcesPath = ProjectResources();
+			EngineHost.BuildScene(() => {
+				new GameObject("GameStateManager").AddComponent<GameStateManager>().gameVariablesXmlFile = (TextAsset)Resources.Load("GameVariables");
+				new GameObject("Truck").AddComponent<NavMeshAgent>().gameObject.AddComponent<OverworldTruck>();
+				OverworldSounds sounds = new GameObject("OverworldSounds").AddComponent<OverworldSounds>();
+				sounds.busyHighwaySound = sounds.countryRoadSound = sounds.engineDrivingSound = (AudioClip)Resources.Load("MarkerStakeSound", typeof(AudioClip));
+				sounds.engineIdleSound = clip;
+			});
+			EngineHost.Step(1f / 60f);
+			OverworldTruck.main.agent.SetDestination(new Vector3(0f, 0f, 100f));
+			EngineHost.Run(10f);
+			AudioSource idle = System.Array.Find(Object.FindObjectsOfType(typeof(AudioSource)), s => ((AudioSource)s).clip == clip) as AudioSource;
+			Assert.Equal(0f, idle.volume);
 		}
 
 		[Fact]

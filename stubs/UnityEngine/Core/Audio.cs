@@ -26,7 +26,13 @@ namespace UnityEngine {
 
 		public float pitch { get; set; } = 1f;
 
-		public float volume { get; set; } = 1f;
+		private float sourceVolume = 1f;
+
+		/// <summary>Kept within 0 to 1.</summary>
+		public float volume {
+			get { return sourceVolume; }
+			set { sourceVolume = Mathf.Clamp01(value); }
+		}
 
 		public bool isPlaying {
 			get { return playing && !paused; }

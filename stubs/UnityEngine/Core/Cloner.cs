@@ -93,6 +93,35 @@ namespace UnityEngine {
 			}
 		}
 
+		/// <summary>
+		/// What the engine's serializer gives a script or a serializable class: each public serialized
+		/// field that its initializer left null holds an empty list or array, "" or a new instance of its
+		/// class (filled the same way, to the serializer's depth). Engine objects stay null.
+		/// </summary>
+		internal static void FillDefaults(object target, int depth = 0) {
+			for (Type t = target.GetType(); t != null && t.Assembly != typeof(Object).Assembly; t = t.BaseType) {
+				foreach (FieldInfo f in t.GetFields(Declared)) {
+					Type type = f.FieldType;
+					if (!f.IsPublic || f.IsInitOnly || f.IsNotSerialized || !Serializable(type) || typeof(Object).IsAssignableFrom(type) || type.IsValueType || f.GetValue(target) != null) {
+						continue;
+					}
+					if (type == typeof(string)) {
+						f.SetValue(target, "");
+					} else if (type.IsArray) {
+						f.SetValue(target, Array.CreateInstance(type.GetElementType(), 0));
+					} else if (type.IsGenericType) {
+						f.SetValue(target, Activator.CreateInstance(type));
+					} else if (depth < 7) {
+						// A class with no parameterless constructor is made without running one, as the serializer does.
+						object value = type.GetConstructor(Declared & ~BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null) != null
+							? Activator.CreateInstance(type, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+						FillDefaults(value, depth + 1);
+						f.SetValue(target, value);
+					}
+				}
+			}
+		}
+
 		private static bool Serializable(Type type) {
 			if (type.IsPrimitive || type.IsEnum || type == typeof(string) || typeof(Object).IsAssignableFrom(type)) {
 				return true;

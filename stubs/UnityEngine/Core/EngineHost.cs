@@ -11,6 +11,7 @@ namespace UnityEngine {
 		private static readonly List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 		private static readonly HashSet<MonoBehaviour> awoken = new HashSet<MonoBehaviour>();
 		private static readonly HashSet<MonoBehaviour> started = new HashSet<MonoBehaviour>();
+		private static readonly List<Animation> autoPlay = new List<Animation>();
 		private static readonly Dictionary<MonoBehaviour, Dictionary<string, Action>> bound = new Dictionary<MonoBehaviour, Dictionary<string, Action>>();
 		private static readonly List<Object> pendingDestroy = new List<Object>();
 		private static List<Component> deferredAwake;
@@ -42,6 +43,7 @@ namespace UnityEngine {
 			behaviours.Clear();
 			awoken.Clear();
 			started.Clear();
+			autoPlay.Clear();
 			bound.Clear();
 			coroutines.Clear();
 			pendingDestroy.Clear();
@@ -202,6 +204,9 @@ namespace UnityEngine {
 		}
 
 		internal static void ComponentAdded(Component c) {
+			if (c is Animation anim && !c.gameObject.isAsset) {
+				autoPlay.Add(anim);
+			}
 			if (!(c is MonoBehaviour mb) || c.gameObject.isAsset) {
 				return;
 			}
@@ -343,6 +348,16 @@ namespace UnityEngine {
 		}
 
 		private static void RunStarts() {
+			// An Animation that still plays automatically once its object is live plays its first clip,
+			// after the scripts' Awake and before their Start.
+			foreach (Animation anim in autoPlay.ToArray()) {
+				if (anim.destroyed || anim.enabled && anim.gameObject.activeInHierarchy) {
+					autoPlay.Remove(anim);
+					if (!anim.destroyed && anim.playAutomatically) {
+						anim.Play();
+					}
+				}
+			}
 			foreach (MonoBehaviour mb in behaviours.ToArray()) {
 				if (!started.Contains(mb) && mb.IsLive) {
 					started.Add(mb);

@@ -108,6 +108,7 @@ namespace UnityEngine {
 		}
 
 		internal void AttachComponent(Component c) {
+			Cloner.FillDefaults(c);
 			c.Attach(this);
 			components.Add(c);
 			foreach (object attribute in c.GetType().GetCustomAttributes(typeof(RequireComponent), true)) {

@@ -124,6 +124,7 @@ namespace UnityEngine {
 				set(list);
 			} else {
 				object instance = Activator.CreateInstance(type);
+				Cloner.FillDefaults(instance);
 				Fill(instance, f, root, links);
 				set(instance);
 			}
