@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests {
+	/// <summary>The levels the game asks for are recorded, not built.</summary>
+	public class ElkhornMinePortalTests : SceneTest {
+		private readonly List<string> levels = new List<string>();
+
+		public ElkhornMinePortalTests() {
+			EngineHost.SceneBuilder = levels.Add;
+		}
+
+		[Fact]
+		public void AliasesRunAndTheCollapseTravelsToTheMineWithItsTitles() {
+			Scene("ElkhornMinePortal");
+			// A save that met Shannon already starts at the arch, without the intro's conversation.
+			GameStateManager.main.SetGameVar("met-shannon", "true");
+			EngineHost.Step(1f / 60f);
+			DeveloperConsole console = Find<DeveloperConsole>("/_Console");
+			foreach (string alias in new[] { "SkipToArch", "CellphoneOn", "CellphoneOff", "TurnOffLights" }) {
+				Assert.StartsWith("Ran ", console.RunCommand(alias));
+			}
+			EngineHost.Run(1.5f);
+			Assert.True(GameObject.Find("/ConwayUsingPA").active);
+			Assert.Same(Find<CharacterLantern>("/PortalLights/Lantern").lampLight, LineLightGlobal.main.primaryLight);
+			EventManager.TriggerEvent("elkhorn-mine-portal-collapse");
+			EngineHost.Run(11f);
+			Assert.Empty(levels);
+			EngineHost.Run(2f);
+			Assert.Equal(new[] { "TitleScene" }, levels);
+			GlobalPersistentState next = GlobalPersistentState.main;
+			Assert.Equal(("ElkhornMine", true), (next.sceneNameToLoad, next.showTitles));
+			Assert.Equal(("ACT I,\nSCENE II", "ELKHORN\nMINE"), (next.headingText, next.subHeadingText));
+		}
+
+	}
+}
