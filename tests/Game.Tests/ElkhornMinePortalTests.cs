@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Player;
 using UnityEngine;
 using Xunit;
 
@@ -34,5 +35,19 @@ namespace Game.Tests {
 			Assert.Equal(("ACT I,\nSCENE II", "ELKHORN\nMINE"), (next.headingText, next.subHeadingText));
 		}
 
+		[Fact]
+		public void RemainsEndTravelsToTheValleyOutroWithoutTitles() {
+			EngineHost.BuildScene(() => {
+				GameScenes.Build("ElkhornMineRemains");
+				new GameObject("ElkhornMineRemainsEnding").AddComponent<ElkhornMineRemainsEnding>();
+			});
+			EngineHost.Step(1f / 60f);
+			EventManager.TriggerEvent("elkhorn-mine-end-shannon-segment");
+			Assert.Equal("1", GameStateManager.main.GetGameVar("scene-number").ToString());
+			Assert.Equal("ElkhornValleyOutro", GameStateManager.main.GetGameVar("current-scene-name").ToString());
+			EngineHost.Run(2.5f);
+			Assert.Equal(new[] { "TitleScene" }, levels);
+			Assert.Equal(("ElkhornValleyOutro", false), (GlobalPersistentState.main.sceneNameToLoad, GlobalPersistentState.main.showTitles));
+		}
 	}
 }
