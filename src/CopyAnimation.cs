@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Linq;
 
+[System.Serializable]
 public class AnimationNameMap {
 	public string from;
 	public string to;

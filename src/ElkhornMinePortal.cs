@@ -125,7 +125,7 @@ public class ElkhornMinePortal : MonoBehaviour {
 		
 		// Shake scale is rubbleMultiplier plus an audio term that stays 0 until volume passes 0.1
 		// (0.5*0.1-0.05) and saturates at 1 from volume 2.1.
-		rubbleShake.position = rubbleOrigin + new Vector3(rubbleNoise1.Linear(Time.time * 8) * 0.100f, rubbleNoise2.Linear((Time.time * 8) + 0.333f) * 0.100f, 0) * (rubbleMultiplier + Mathf.Clamp01((volume * 0.5f) - 0.05f));
+		rubbleShake.localPosition = rubbleOrigin + new Vector3(rubbleNoise1.Linear(Time.time * 8) * 0.100f, rubbleNoise2.Linear((Time.time * 8) + 0.333f) * 0.100f, 0) * (rubbleMultiplier + Mathf.Clamp01((volume * 0.5f) - 0.05f));
 	}
 	
 	public void ShannonCellphoneOn() {

@@ -21,7 +21,7 @@ public class ElkhornMineRemainsShannonPhoneSounds : MonoBehaviour {
         float amp = waves.totalAmplitude;
         
         // Amplitudes up to 0.05 are ignored; 0.25 and above give amp 1.
-        amp = Mathf.Clamp01(Mathf.Abs(amp) - 0.05f) / 0.2f;
+        amp = Mathf.Clamp01((Mathf.Abs(amp) - 0.05f) / 0.2f);
         
         // The wave term dies out by hiddenTime 0.125, after which the hidden-phone term takes
         // over.

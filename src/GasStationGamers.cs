@@ -28,10 +28,12 @@ public class GasStationGamers : MonoBehaviour
 			prim.renderer.enabled = false;
 		}
 
-		// The whole hierarchy is deactivated, then only the table and its lines are switched back
-		// on, so they stay visible.
+		// The whole hierarchy is deactivated, then the table and its lines are switched back on
+		// with the parents above them, so only they stay visible.
 		gameObject.SetActiveRecursively(false);
 
+		gameObject.active = true;
+		transform.Find("GasStationGamers").gameObject.active = true;
 		transform.Find("GasStationGamers/GamerTable").gameObject.active = true;
 		transform.Find("GasStationGamers/GamerTableLines").gameObject.active = true;
 		transform.Find("GasStationGamers/GamerTableLines").GetComponent<Primitive>().renderer.enabled = true;

@@ -74,7 +74,7 @@ public class LineParticleSystem : Line {
         bounds = new Bounds(Vector3.zero, Vector3.zero);
         foreach (LineParticle particle in particles) {
             if (particle.active == true) {
-                bounds.Encapsulate(this.transform.InverseTransformPoint(particle.position));
+                bounds.Encapsulate(particle.position);
             }
         }
     }

@@ -77,6 +77,17 @@ namespace Game.Tests {
 		}
 
 		[Fact]
+		public void CopyAnimationMirrorsTheMappedStateOfItsTarget() {
+			Write("Copy.prefab", "<GameObject name=\"Copy\"><Component type=\"Animation\"><clip name=\"CopyWalk\" length=\"1\"/></Component>"
+				+ "<Component type=\"CopyAnimation\"><field name=\"targetAnimation\" ref=\"Source\"/><field name=\"map\"><item><field name=\"from\" value=\"SourceWalk\"/>"
+				+ "<field name=\"to\" value=\"CopyWalk\"/></item></field></Component><GameObject name=\"Source\"><Component type=\"Animation\"><clip name=\"SourceWalk\" length=\"4\"/></Component>"
+				+ "</GameObject></GameObject>");
+			Animation copy = ((GameObject)UnityEngine.Object.Instantiate(Resources.Load("Copy"))).GetComponent<Animation>();
+			EngineHost.Run(1f);
+			Assert.InRange(copy["CopyWalk"].normalizedTime, 0.24f, 0.26f);
+		}
+
+		[Fact]
 		public void LookAtTurnsTheStandingCharacterToThePoint() {
 			walker.LookAt(Spot(new Vector3(5f, 2f, 0f), Vector3.forward));
 			EngineHost.Run(2f);

@@ -36,6 +36,14 @@ namespace Game.Tests {
 		}
 
 		[Fact]
+		public void TheRubbleShakesAboutItsPlaceUnderThePortal() {
+			Scene("ElkhornMinePortal");
+			EngineHost.Run(0.5f);
+			Vector3 rubble = GameObject.Find("/ElkhornMinePortal").transform.Find("Rubble").localPosition;
+			Assert.InRange(Vector3.Distance(rubble, new Vector3(1f, 0f, 0f)), 0f, 0.3f);
+		}
+
+		[Fact]
 		public void RemainsEndTravelsToTheValleyOutroWithoutTitles() {
 			EngineHost.BuildScene(() => {
 				GameScenes.Build("ElkhornMineRemains");

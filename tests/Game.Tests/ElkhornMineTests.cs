@@ -187,5 +187,37 @@ namespace Game.Tests {
 			Assert.Equal(lights.lanternColorB, lamp.color);
 			Assert.Equal(Mathf.Lerp(1, 0.75f, 10f / 60f), lamp.intensity, 3);
 		}
+
+		[Fact]
+		public void LoudWavesBendThePhonesPitchByFourAtMost() {
+			AudioSource source = null;
+			EngineHost.BuildScene(() => {
+				GameObject water = new GameObject("Waves");
+				water.AddComponent<MeshRenderer>();
+				ElkhornMineRemainsWaves waves = water.AddComponent<ElkhornMineRemainsWaves>();
+				waves.origin = water.transform;
+				ElkhornMineRemainsShannonPhoneSounds sounds = new GameObject("PhoneSounds").AddComponent<ElkhornMineRemainsShannonPhoneSounds>();
+				source = sounds.gameObject.AddComponent<AudioSource>();
+				sounds.distortedDialTone = source;
+				sounds.waves = waves;
+				// The phone not yet hidden at all: its own pitch term stays 0.
+				sounds.phone = new GameObject("Cellphone").AddComponent<ElkhornMineRemainsCellphone>();
+				sounds.phone.enabled = false;
+				sounds.phoneTransform = sounds.phone.transform;
+			});
+			// Loud waves, as the cellphone script makes them: amplitude 0.5.
+			ElkhornMineRemainsWaves.globalAmp = 0.5f;
+			ElkhornMineRemainsWaves.globalSpeed = 0.01f;
+			try {
+				float swing = 0f;
+				for (int frame = 0; frame < 120; frame++) {
+					EngineHost.Step(1f / 60f);
+					swing = Mathf.Max(swing, Mathf.Abs(source.pitch - 1f));
+				}
+				Assert.InRange(swing, 3f, 4.001f);
+			} finally {
+				ElkhornMineRemainsWaves.globalAmp = ElkhornMineRemainsWaves.globalSpeed = 0f;
+			}
+		}
 	}
 }

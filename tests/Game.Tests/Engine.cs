@@ -13,6 +13,8 @@ namespace Game.Tests {
 			EngineHost.Reset();
 			EngineHost.RethrowExceptions = true;
 			EngineHost.SceneBuilder = null;
+			// A static of the game outlives its scene as it outlives a level load; each test starts unsuppressed.
+			Actor.suppressAll = false;
 		}
 
 		public virtual void Dispose() {

@@ -146,6 +146,16 @@ namespace Game.Tests {
 			Assert.False(dieActor.enabled);
 		}
 
+		[Fact]
+		public void GrabbingTheDieLeavesOnlyTheGamersTable() {
+			Scene("GasStation");
+			EngineHost.Step(1f / 60f);
+			EventManager.TriggerEvent("grab-d20");
+			Assert.Null(GameObject.Find("/GasStationGamers/GasStationGamers/Gamer"));
+			Assert.NotNull(GameObject.Find("/GasStationGamers/GasStationGamers/GamerTable"));
+			Assert.True(Find<Renderer>("/GasStationGamers/GasStationGamers/GamerTableLines").enabled);
+		}
+
 		[Theory]
 		[InlineData(true)]
 		[InlineData(false)]

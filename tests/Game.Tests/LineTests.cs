@@ -29,6 +29,21 @@ namespace Game.Tests {
 			Assert.True(Vector3.Distance(batches[0][5], new Vector3(0.75f, 0f, 5.1f)) < 1e-4f);
 		}
 
+		[Fact]
+		public void ParticlesInViewAreDrawnWhereverTheSystemStands() {
+			GameObject go = new GameObject("Sparks");
+			go.AddComponent<MeshRenderer>();
+			go.transform.position = new Vector3(5f, 0f, 0f);
+			go.transform.rotation = Quaternion.AngleAxis(90f, Vector3.up);
+			LineParticleSystem sparks = go.AddComponent<LineParticleSystem>();
+			sparks.particleCount = 1;
+			// Local (-10, 0, 0), turned and moved, is (5, 0, 10): before the camera.
+			sparks.minPositionRandom = sparks.maxPositionRandom = new Vector3(-10f, 0f, 0f);
+			sparks.Emit();
+			EngineHost.Step(1f / 60f);
+			Assert.Equal(2, EngineHost.DrawnLineBatches().Count);
+		}
+
 		[Theory]
 		[InlineData(5f, -1, -1, true, true)]
 		[InlineData(-5f, -1, -1, true, false)]
