@@ -13,6 +13,8 @@ namespace Player {
 	/// </summary>
 	public static class GameScenes {
 		public const string OpeningScene = "Opening";
+		/// <summary>The scene the mine entrance's ending loads: its captions, then the game quits.</summary>
+		public const string EndingScene = "IGFDemoEndingScene";
 
 		/// <summary>"Type.field=value" settings, applied to each component of that type as scenes are built.</summary>
 		public static readonly List<string> FieldSettings = new List<string>();
@@ -35,6 +37,8 @@ namespace Player {
 				BuildOpening();
 			} else if (name == "TitleScene") {
 				BuildTitle();
+			} else if (name == EndingScene) {
+				BuildEnding();
 			} else {
 				BuildGameScene();
 				Console.WriteLine("[player] The level " + name + "'s own content is not part of this project: the scene holds the managers every game scene has, an empty Conway, and a stand-in that ends the level's intro.");
@@ -58,6 +62,11 @@ namespace Player {
 			title.headingTextRenderer = TitleRenderer();
 		}
 
+		private static void BuildEnding() {
+			MainCamera();
+			new GameObject("IGFDemoEnd").AddComponent<IGFDemoEnd>().headingTextRenderer = TitleRenderer();
+		}
+
 		private static void BuildGameScene() {
 			GameObject conway = new GameObject("Conway");
 			conway.tag = "Player";
@@ -71,6 +80,7 @@ namespace Player {
 			GameObject dialog = new GameObject("DialogManager");
 			dialog.AddComponent<DialogManager>();
 			dialog.AddComponent<DialogUI>();
+			new GameObject("Pause").AddComponent<Pause>();
 			// Made last, so that its Start comes after the managers' Starts register their listeners.
 			new GameObject("Level").AddComponent<LevelStandIn>();
 		}

@@ -82,5 +82,33 @@ namespace Game.Tests {
 			List<string> buttons = EngineHost.ScreenLines().Where(l => l.StartsWith("button")).Select(l => l.Substring(l.IndexOf("): ") + 3)).ToList();
 			Assert.Equal(new[] { "Back", "The road", "Equus Oils" }, buttons);
 		}
+
+		[Fact]
+		public void PFreezesGameTimeInAGameSceneAndPAgainResumesIt() {
+			GameScenes.Install();
+			Application.LoadLevel("GasStation");
+			EngineHost.Run(1f);
+			EngineHost.PressKey(KeyCode.P);
+			EngineHost.Step(1f / 60f);
+			EngineHost.Step(1f / 60f);
+			float frozen = Time.time;
+			for (int i = 0; i < 60; i++) {
+				EngineHost.Step(1f / 60f);
+			}
+			Assert.Equal(frozen, Time.time);
+			EngineHost.PressKey(KeyCode.P);
+			EngineHost.Run(1f);
+			Assert.True(Time.time > frozen + 0.9f);
+		}
+
+		[Fact]
+		public void TheEndingShowsItsThreeCaptionsAndQuits() {
+			GameScenes.Install();
+			Application.LoadLevel(GameScenes.EndingScene);
+			Assert.Equal(new[] { "THIS IS THE\\nEND OF\\nTHE DEMO", "THANK YOU\\nFOR PLAYING", "ACT I:\\nDECEMBER 2012" }, TextsShown(17.5f).Where(t => t.Trim().Length > 0));
+			Assert.False(EngineHost.QuitRequested);
+			EngineHost.Run(1f);
+			Assert.True(EngineHost.QuitRequested);
+		}
 	}
 }
