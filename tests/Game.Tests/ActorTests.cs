@@ -68,16 +68,6 @@ namespace Game.Tests {
 			return action;
 		}
 
-		/// <summary>Moves the mouse until the game cursor sits at the viewport point.</summary>
-		private static void Aim(Vector3 viewport) {
-			float step = 0.1f * GameSettings.main.cursorSensitivity;
-			for (int i = 0; i < 8; i++) {
-				Vector3 at = Cursor.main.screenPosition;
-				EngineHost.MoveMouse((viewport.x - at.x) / step, (viewport.y - at.y) / step / (Camera.main.pixelWidth / Camera.main.pixelHeight));
-				EngineHost.Run(0.05f);
-			}
-		}
-
 		/// <summary>Clicks the ground where the point is seen, and lets Conway walk there.</summary>
 		private void WalkTo(Vector3 point) {
 			Aim(Camera.main.WorldToViewportPoint(point));

@@ -29,10 +29,6 @@ namespace Game.Tests {
 			return (TextAsset)Resources.Load(Write(name + ".xml", xml));
 		}
 
-		private static IEnumerable<string> Texts() {
-			return EngineHost.ScreenLines().Where(l => l.StartsWith("text ")).Select(l => l.Substring(l.IndexOf("): ") + 3));
-		}
-
 		/// <summary>The rectangle (pixels from the bottom left) of the first GUIText or drawn item whose text ends so.</summary>
 		private static float[] RectOf(string kind, string ending) {
 			string line = EngineHost.ScreenLines().First(l => l.StartsWith(kind) && l.TrimEnd().EndsWith(ending));
@@ -43,7 +39,7 @@ namespace Game.Tests {
 
 		/// <summary>Moves the mouse until the drawn game cursor is just under the top edge of the option's text, then clicks.</summary>
 		private static void ClickOption(string ending) {
-			for (int i = 0; i < 600 && !Texts().Any(t => t.TrimEnd().EndsWith(ending)); i++) {
+			for (int i = 0; i < 600 && !ScreenTexts().Any(t => t.TrimEnd().EndsWith(ending)); i++) {
 				EngineHost.Step(1f / 60f);
 			}
 			EngineHost.Run(1f);
@@ -65,16 +61,16 @@ namespace Game.Tests {
 			Scene(true);
 			EngineHost.Run(4f);
 			// The first line does not pause, the second waits for a click anywhere.
-			Assert.Contains(Texts(), t => t.Contains(": Evening. This is scene 1 of the act.") && t.Contains(": Evening yourself."));
-			Assert.Contains(Texts(), t => t.StartsWith("CONWAY"));
+			Assert.Contains(ScreenTexts(), t => t.Contains(": Evening. This is scene 1 of the act.") && t.Contains(": Evening yourself."));
+			Assert.Contains(ScreenTexts(), t => t.StartsWith("CONWAY"));
 			Click();
 			EngineHost.Run(3f);
-			Assert.Contains(Texts(), t => t.Contains("We haven't met. What brings you out here?") && !t.Contains("Back again"));
+			Assert.Contains(ScreenTexts(), t => t.Contains("We haven't met. What brings you out here?") && !t.Contains("Back again"));
 
 			ClickOption("I'm looking for an address.");
 			EngineHost.Run(3f);
 			Assert.True(GameStateManager.main.CheckCondition("met-joseph"));
-			Assert.Contains(Texts(), t => t.Contains("The computer downstairs may know it."));
+			Assert.Contains(ScreenTexts(), t => t.Contains("The computer downstairs may know it."));
 			Assert.Equal(new[] { "test-directions-asked" }, heard);
 
 			ClickOption("Thanks.");
@@ -83,7 +79,7 @@ namespace Game.Tests {
 			Click();
 			EngineHost.Run(1f);
 			Assert.Equal(new[] { "test-directions-asked", "test-thanked", "end-conversation", "test-conversation-over" }, heard);
-			Assert.DoesNotContain(Texts(), t => t.Trim().Length > 0);
+			Assert.DoesNotContain(ScreenTexts(), t => t.Trim().Length > 0);
 			Assert.DoesNotContain(EngineHost.ScreenLines(), l => l.EndsWith(": Black"));
 		}
 

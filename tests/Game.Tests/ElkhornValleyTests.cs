@@ -26,7 +26,7 @@ namespace Game.Tests {
 		}
 
 		protected static bool Shown(string text) {
-			return EngineHost.ScreenLines().Any(l => l.StartsWith("text ") && l.Contains(text));
+			return ScreenTexts().Any(t => t.Contains(text));
 		}
 	}
 

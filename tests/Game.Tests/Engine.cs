@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -62,6 +64,21 @@ namespace Game.Tests {
 		protected string Write(string fileName, string text) {
 			File.WriteAllText(Path.Combine(temp, fileName), text);
 			return Path.Combine(temp, Path.GetFileNameWithoutExtension(fileName));
+		}
+
+		/// <summary>The text of each GUIText on screen.</summary>
+		protected static IEnumerable<string> ScreenTexts() {
+			return EngineHost.ScreenLines().Where(l => l.StartsWith("text ")).Select(l => l.Substring(l.IndexOf("): ") + 3));
+		}
+
+		/// <summary>Moves the mouse until the game cursor sits at the viewport point.</summary>
+		protected static void Aim(Vector3 viewport) {
+			float step = 0.1f * GameSettings.main.cursorSensitivity;
+			for (int i = 0; i < 8; i++) {
+				Vector3 at = Cursor.main.screenPosition;
+				EngineHost.MoveMouse((viewport.x - at.x) / step, (viewport.y - at.y) / step / (Camera.main.pixelWidth / Camera.main.pixelHeight));
+				EngineHost.Run(0.05f);
+			}
 		}
 
 		protected static void Click() {

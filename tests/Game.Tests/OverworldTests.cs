@@ -10,10 +10,7 @@ namespace Game.Tests {
 
 		/// <summary>Moves the game cursor, in screen space on the map, over the point and clicks there.</summary>
 		private static void ClickAt(Vector3 point) {
-			Vector3 by = Camera.main.WorldToViewportPoint(point) - Cursor.main.screenPosition;
-			float step = 0.1f * GameSettings.main.cursorSensitivity;
-			EngineHost.MoveMouse(by.x / step, by.y / step / (Camera.main.pixelWidth / Camera.main.pixelHeight));
-			EngineHost.Step(1f / 60f);
+			Aim(Camera.main.WorldToViewportPoint(point));
 			Click();
 		}
 

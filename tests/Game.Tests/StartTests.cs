@@ -15,8 +15,7 @@ namespace Game.Tests {
 			float end = Time.time + seconds;
 			while (Time.time < end) {
 				EngineHost.Step(1f / 60f);
-				foreach (string line in EngineHost.ScreenLines().Where(l => l.StartsWith("text "))) {
-					string text = line.Substring(line.IndexOf("): ") + 3);
+				foreach (string text in ScreenTexts()) {
 					if (!shown.Contains(text)) {
 						shown.Add(text);
 					}
