@@ -94,6 +94,7 @@ public class AudioManager : MonoBehaviour {
 		// The source may be reused from the pool, so clip and loop are always set again here.
 		AudioSource source = instance.GetAudioSource();
 		
+		instance.sounds.RemoveAll(s => s.source == source);
 		source.clip = clip;
 		source.loop = loop;
 		PlayingSound sound = new PlayingSound(source);

@@ -54,6 +54,18 @@ namespace Game.Tests {
 		}
 
 		[Fact]
+		public void AFinishedSoundTakesItsTagsAwayFromItsSourcesNextClip() {
+			PlayingSound music = AudioManager.PlayClip(clip, false, 1f);
+			music.tags.Add("music");
+			EngineHost.Run(1.1f);
+			PlayingSound next = AudioManager.PlayClip(clip, true, 1f);
+			Assert.Same(music.source, next.source);
+			AudioManager.FadeOutTag("music", 0.1f);
+			EngineHost.Run(0.3f);
+			Assert.Equal(1f, next.source.volume);
+		}
+
+		[Fact]
 		public void PauseHoldsPlayingSoundsAndUnpauseResumesThemWhereTheyWere() {
 			PlayingSound playing = AudioManager.PlayClip(clip, false, 1f);
 			PlayingSound stopped = AudioManager.PlayClip(clip, false, 1f);
