@@ -80,7 +80,7 @@ public class CharacterManager : MonoBehaviour
 			transform.position = Vector3.MoveTowards(transform.position, targetPosition, Time.deltaTime * linearSpeed);
 			var dp = Vector3.Distance(transform.position, targetPosition);
 			
-			if (dp < minDistance)
+			if (Mathf.Approximately(dp, 0.0f))
 			{
 				applyingFinalPosition = false;
 				applyingFinalRotation = true;
@@ -209,6 +209,10 @@ public class CharacterManager : MonoBehaviour
 	}
 	public void ClearMove()
 	{
+		if (movingToDestinationLeeway || movingToDestination || applyingFinalPosition || applyingFinalRotation)
+		{
+			platform.autoRotate = platformAutoRotate;
+		}
 		movingToDestinationLeeway = false;
 		movingToDestination = false;
 		applyingFinalPosition = false;
@@ -234,11 +238,12 @@ public class CharacterManager : MonoBehaviour
 
 	protected void Dispatch()
 	{
-		if (targetAction != null)
-		{
-			targetAction();
-		}
+		var a = targetAction;
 		// Cleared even if the callback is null so it runs at most once.
 		targetAction = null;
+		if (a != null)
+		{
+			a();
+		}
 	}
 }

@@ -41,8 +41,20 @@ namespace Game.Tests {
 			Assert.InRange(walker.transform.position.magnitude, 0.5f, 4.5f);
 			EngineHost.Run(5f);
 			Assert.Equal(1, called);
-			Assert.True(Vector3.Distance(walker.transform.position, target.position) < walker.minDistance);
+			Assert.True(Vector3.Distance(walker.transform.position, target.position) < 0.01f);
 			Assert.Equal(0f, Vector3.Angle(walker.transform.forward, target.forward));
+		}
+
+		[Fact]
+		public void ACallbackMayMoveOnAndClearMoveGivesBackAutoRotate() {
+			int called = 0;
+			walker.MoveTo(Spot(new Vector3(3f, 0f, 0f), Vector3.right), () => walker.MoveTo(Spot(new Vector3(3f, 0f, 3f), Vector3.forward), () => called++));
+			EngineHost.Run(10f);
+			Assert.Equal(1, called);
+			walker.MoveTo(Spot(new Vector3(-3f, 0f, 0f), -Vector3.right));
+			Assert.False(walker.platform.autoRotate);
+			walker.ClearMove();
+			Assert.True(walker.platform.autoRotate);
 		}
 
 		[Fact]
