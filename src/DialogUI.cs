@@ -143,7 +143,7 @@ public class DialogUI : MonoBehaviour {
 	}
 	
 	private IEnumerator AnimateHideDialogUI () {
-		buttons.Clear();
+		ClearButtons();
 	
 		dialogTextRenderer.Clear();
 		
