@@ -73,10 +73,11 @@ public class ElkhornMineGhost : MonoBehaviour
 			}
 		}
 
-		body.SetActiveRecursively(true);
+		GameObject shownBody = body;
+		shownBody.SetActiveRecursively(true);
 		// The body shows for the manager's summonDuration, then hides unless Vanish came first.
 		yield return new WaitForSeconds(ElkhornMineGhostManager.main.summonDuration);
-		body.SetActiveRecursively(false);
+		shownBody.SetActiveRecursively(false);
 	}
 
 	public void SummonDefault()
