@@ -476,7 +476,7 @@ public class SaveGame {
 
             // iterate variables
             foreach (XmlNode varNode in actNode.SelectNodes("variable")) {
-                GameStateManager.main.SetGameVar(actName + ":" + varNode.Attributes["name"].Value, varNode.Attributes["value"].Value, false);
+                GameStateManager.main.SetGameVar(actName + ":" + varNode.Attributes["name"].Value, string.Empty, false).SetValueFromString(varNode.Attributes["value"].Value);
             }
         }
     }

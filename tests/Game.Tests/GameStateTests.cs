@@ -75,6 +75,7 @@ namespace Game.Tests {
 			Assert.True(File.Exists(path));
 			state.SetGameVar("door", "shut");
 			state.SetGameVar("two:y", "+1");
+			state.SetGameVar("x", "-5");
 			state.Save();
 
 			Application.LoadLevel("Next");
@@ -82,7 +83,7 @@ namespace Game.Tests {
 			Assert.NotSame(state, GameStateManager.main);
 			Assert.Equal("shut", GameStateManager.main.GetGameVar("door").ToString());
 			Assert.Equal("8", GameStateManager.main.GetGameVar("two:y").ToString());
-			Assert.Equal("3", GameStateManager.main.GetGameVar("x").ToString());
+			Assert.Equal("-2", GameStateManager.main.GetGameVar("x").ToString());
 		}
 	}
 }
