@@ -19,15 +19,15 @@ public class Noise1 {
 	}
 
 	public float Linear( float x ) {
-		// The cast truncates toward zero, so negative x uses the wrong cell.
-		int i0 = (int) (x * size);
+		// Flooring picks the cell at or below x * size, including for negative x.
+		int i0 = Mathf.FloorToInt(x * size);
 		int i1 = i0 + 1;
 
 		return Mathf.Lerp(Sample(i0), Sample(i1), x * size - i0);
 	}
 
 	public float Cosine( float x ) {
-		int i0 = (int) (x * size);
+		int i0 = Mathf.FloorToInt(x * size);
 		int i1 = i0 + 1;
 
 		return NoiseUtil.Cosine(Sample(i0), Sample(i1), x * size - i0);
@@ -36,7 +36,7 @@ public class Noise1 {
 	public float Cubic( float x ) {
 		int i0, i1, i2, i3;
 
-		i1 = (int) (x * size);
+		i1 = Mathf.FloorToInt(x * size);
 		i0 = i1 - 1;
 		i2 = i1 + 1;
 		i3 = i2 + 1;
