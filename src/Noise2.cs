@@ -24,9 +24,9 @@ public class Noise2
     public float Sample(int x, int y)
     {
         // Wraps negatives into range: with res 4, x = -1 gives 3. A negative exact multiple gives
-        // res itself, which the final modulo on the index folds back.
-        int nx = x < 0 ? res - (-x % res) : x % res;
-        int ny = y < 0 ? res - (-y % res) : y % res;
+        // res itself, which the outer modulo folds back to 0.
+        int nx = x < 0 ? (res - (-x % res)) % res : x % res;
+        int ny = y < 0 ? (res - (-y % res)) % res : y % res;
         return samples[(nx + ny * res) % size];
     }
 
@@ -37,9 +37,9 @@ public class Noise2
     public float Linear(float x, float y)
     {
         int x0, x1;
-        int y0 = (int)(y * res);
+        int y0 = Mathf.FloorToInt(y * res);
         int y1 = y0 + 1;
-        x0 = (int)(x * res);
+        x0 = Mathf.FloorToInt(x * res);
         x1 = x0 + 1;
 
         float l0 = Mathf.Lerp(Sample(x0,y0), Sample(x1,y0), (x * res) - x0);
@@ -50,9 +50,9 @@ public class Noise2
     public float Cosine(float x, float y)
     {
         int x0, x1;
-        int y0 = (int)(y * res);
+        int y0 = Mathf.FloorToInt(y * res);
         int y1 = y0 + 1;
-        x0 = (int)(x * res);
+        x0 = Mathf.FloorToInt(x * res);
         x1 = x0 + 1;
 
         float l0 = NoiseUtil.Cosine(Sample(x0,y0), Sample(x1,y0), (x * res) - x0);
@@ -67,11 +67,11 @@ public class Noise2
     public float Cubic(float x, float y)
     {
         int x0, x1, x2, x3;
-        int yg = (int)(y * res);
+        int yg = Mathf.FloorToInt(y * res);
         int y0 = yg - 1;
         int y1 = yg + 1;
         int y2 = y1 + 1;
-        x1 = (int)(x * res);
+        x1 = Mathf.FloorToInt(x * res);
         x0 = x1 - 1;
         x2 = x1 + 1;
         x3 = x2 + 1;
