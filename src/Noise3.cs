@@ -22,9 +22,9 @@ public class Noise3
 
     public float Sample(int x, int y, int z)
     {
-        int nx = x < 0 ? res - (-x % res) : x % res;
-        int ny = y < 0 ? res - (-y % res) : y % res;
-        int nz = z < 0 ? res - (-z % res) : z % res;
+        int nx = x < 0 ? (res - (-x % res)) % res : x % res;
+        int ny = y < 0 ? (res - (-y % res)) % res : y % res;
+        int nz = z < 0 ? (res - (-z % res)) % res : z % res;
         // Index is x-major, then y, then z.
         return samples[(nx + ny * res + nz * res * res) % size];
     }
@@ -40,11 +40,11 @@ public class Noise3
         float[] l0 = new float[2];
         float[] l1 = new float[2];
 
-        x0 = (int)(x * res);
+        x0 = Mathf.FloorToInt(x * res);
         x1 = x0 + 1;
-        yg[0] = (int)(y * res);
+        yg[0] = Mathf.FloorToInt(y * res);
         yg[1] = yg[0] + 1;
-        zg[0] = (int)(z * res);
+        zg[0] = Mathf.FloorToInt(z * res);
         zg[1] = zg[0] + 1;
 
         // l0 is rewritten for each z layer before l1[k] reads it, so the loop order matters.
@@ -67,11 +67,11 @@ public class Noise3
         float[] l0 = new float[2];
         float[] l1 = new float[2];
 
-        x0 = (int)(x * res);
+        x0 = Mathf.FloorToInt(x * res);
         x1 = x0 + 1;
-        yg[0] = (int)(y * res);
+        yg[0] = Mathf.FloorToInt(y * res);
         yg[1] = yg[0] + 1;
-        zg[0] = (int)(z * res);
+        zg[0] = Mathf.FloorToInt(z * res);
         zg[1] = zg[0] + 1;
 
         for (int k = 0; k < 2; k++)
@@ -97,17 +97,17 @@ public class Noise3
         float[] l0 = new float[4];
         float[] l1 = new float[4];
 
-        x1 = (int)(x * res);
+        x1 = Mathf.FloorToInt(x * res);
         x0 = x1 - 1;
         x2 = x1 + 1;
         x3 = x2 + 1;
 
-        yg[1] = (int)(y * res);
+        yg[1] = Mathf.FloorToInt(y * res);
         yg[0] = yg[1] - 1;
         yg[2] = yg[1] + 1;
         yg[3] = yg[2] + 1;
 
-        zg[1] = (int)(z * res);
+        zg[1] = Mathf.FloorToInt(z * res);
         zg[0] = zg[1] - 1;
         zg[2] = zg[1] + 1;
         zg[3] = zg[2] + 1;
