@@ -11,7 +11,7 @@ public class OverworldDiscoverableLocationIcon : MonoBehaviour {
 	// Use this for initialization
 	IEnumerator Start () {
 		while (true) {
-			if (discoverableCondition == string.Empty || GameStateManager.main.CheckCondition(discoveredCondition)) {
+			if (discoverableCondition == string.Empty || GameStateManager.main.CheckCondition(discoverableCondition)) {
 				if (discoveredCondition == string.Empty || GameStateManager.main.CheckCondition(discoveredCondition)) {
 					discovered = true;
 				}
