@@ -54,6 +54,11 @@ public class OverworldRoadmapTitleDisplay : MonoBehaviour {
 		
 		titleStack.Remove(title);
 		
+		// With no roads left, the next pushed title is allowed to display.
+		if (titleStack.Count == 0) {
+			currentTitle = string.Empty;
+		}
+		
 		// On leaving the shown road, shows the most recently pushed remaining title; if none
 		// remain the old title stays.
 		if (currentTitle == title && titleStack.Count > 0) {

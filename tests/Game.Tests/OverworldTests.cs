@@ -19,12 +19,14 @@ namespace Game.Tests {
 		}
 
 		[Fact]
-		public void AClickOnTheRoadDrivesTheTruckThere() {
+		public void AClickOnTheRoadDrivesTheTruckThereAndTheTitleNamesTheRoad() {
 			Scene("Overworld");
 			EngineHost.Run(0.1f);
 			ClickAt(new Vector3(1f, 0f, 4f));
+			Assert.Equal("OLD ROAD", Find<GUIText>("/RoadTitle/Text/Plain").text);
 			EngineHost.Run(3f);
 			Near(new Vector3(1f, 0f, 4f), OverworldTruck.main.transform.position);
+			Assert.Equal("MINE ROAD", Find<GUIText>("/RoadTitle/Text/Plain").text);
 		}
 
 		/// <summary>The title scene is built to go on to the level, and the level's managers read the save back.</summary>
