@@ -28,7 +28,9 @@ public class RendererDriver : MonoBehaviour {
 
     // setup
     public virtual void Start() {
-        children = new List<RendererDriver>();
+        if (children == null) {
+            children = new List<RendererDriver>();
+        }
         if (input.gameObject) {
             RendererDriver[] rds = input.gameObject.GetComponents<RendererDriver>();
             foreach (RendererDriver rd in rds) {
