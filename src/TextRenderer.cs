@@ -213,6 +213,10 @@ public class TextRenderer : MonoBehaviour
         {
           if( c == '\n' )
           {
+            if( charCount - 1 > remaining )
+            {
+              wrappedText += '\n';
+            }
             // An explicit newline resets the budget without consuming width.
             remaining = width;
           }

@@ -73,6 +73,11 @@ namespace Game.Tests {
 		}
 
 		[Fact]
+		public void AWordTooLongForTheLineWrapsBeforeItsNewline() {
+			Assert.Equal("abc \ndefgh\nij", renderer.Wrap("abc defgh\nij", 5));
+		}
+
+		[Fact]
 		public void SecondTokenBeforeTheFirstClosesThrows() {
 			Assert.Throws<TextRendererParseException>(() => renderer.Parse("*a_b"));
 		}
