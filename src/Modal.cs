@@ -65,7 +65,7 @@ public class Modal : MonoBehaviour {
 		if (autoPlacement) {
 			// Height over width scales the horizontal half size into viewport units; for 1920x1080
 			// it is 0.5625.
-			float aspectRatio = (float)Camera.main.pixelHeight / (float)Camera.main.pixelWidth;
+			float aspectRatio = Camera.main.pixelHeight / Camera.main.pixelWidth;
 			//viewport coordinates
 			Vector3 position = Camera.main.WorldToViewportPoint(transform.position);
 			
